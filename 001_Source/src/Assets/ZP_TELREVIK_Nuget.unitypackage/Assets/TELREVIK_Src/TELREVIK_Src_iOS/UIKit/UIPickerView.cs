@@ -1,0 +1,330 @@
+using System;
+using TELREVIK.iOS.Native.Foundation;
+using TELREVIK.iOS.Native.Internals;
+using UnityEngine;
+using System.Runtime.InteropServices;
+
+namespace TELREVIK.iOS.Native.UIKit
+{
+	public partial class UIPickerView : UIView {
+		#region External
+		[DllImport("__Internal")]
+		protected static extern string UP_UIPickerView_get_dataSource(string objUuid);
+		[DllImport("__Internal")]
+		protected static extern void UP_UIPickerView_set_dataSource(string objUuid, string value);
+		[DllImport("__Internal")]
+		protected static extern string UP_UIPickerView_get_delegate(string objUuid);
+		[DllImport("__Internal")]
+		protected static extern void UP_UIPickerView_set_delegate(string objUuid, string value);
+		[DllImport("__Internal")]
+		protected static extern int UP_UIPickerView_get_numberOfComponents(string objUuid);
+		[DllImport("__Internal")]
+		protected static extern bool UP_UIPickerView_get_showsSelectionIndicator(string objUuid);
+		[DllImport("__Internal")]
+		protected static extern void UP_UIPickerView_set_showsSelectionIndicator(string objUuid, bool value);
+		[DllImport("__Internal")]
+		protected static extern int UP_UIPickerView_numberOfRowsInComponent_(string objUuid, int component);
+		[DllImport("__Internal")]
+		protected static extern void UP_UIPickerView_reloadAllComponents(string objUuid);
+		[DllImport("__Internal")]
+		protected static extern void UP_UIPickerView_reloadComponent_(string objUuid, int component);
+		[DllImport("__Internal")]
+		protected static extern string UP_UIPickerView_rowSizeForComponent_(string objUuid, int component);
+		[DllImport("__Internal")]
+		protected static extern int UP_UIPickerView_selectedRowInComponent_(string objUuid, int component);
+		[DllImport("__Internal")]
+		protected static extern void UP_UIPickerView_selectRow_inComponent_animated_(string objUuid, int row, int component, bool animated);
+		[DllImport("__Internal")]
+		protected static extern string UP_UIPickerView_viewForRow_forComponent_(string objUuid, int row, int component);
+		#endregion
+		
+		private UIPickerView._UIPickerViewDataSource _dataSource;
+		private UIPickerView._UIPickerViewDelegate _Delegate;
+		public event EventHandler<UIPickerView.DidSelectRowEventArgs> DidSelectRow {
+			add {
+				this._Delegate._DidSelectRow += value;
+			}
+			remove {
+				this._Delegate._DidSelectRow -= value;
+			}
+		}
+		
+		#region properties
+		public static bool ClassExists {
+			get { return _IosBaseClass._ClassExists("UIPickerView"); }
+		}
+
+		public virtual UIPickerViewDataSource dataSource {
+			set {
+				if (this._dataSource != null) {
+					this.RemoveRefObj(this._dataSource.uuid);
+				}
+				this._dataSource = (value as UIPickerView._UIPickerViewDataSource);
+				if (value != null) {
+					this.AddRefObj(value.uuid);
+				}
+				IosHelper.callOnMainThread(delegate
+				{
+					UIPickerView.UP_UIPickerView_set_dataSource(this.uuid, (value == null) ? null : value.uuid);
+				});
+			}
+		}
+
+		public Func<UIPickerView, int> numberOfComponentsInHandler {
+			set {
+				this._dataSource._NumberOfComponentsInHandler = value;
+			}
+		}
+
+		public Func<UIPickerView, int, int> numberOfRowsInComponentHandler {
+			set {
+				this._dataSource._NumberOfRowsInComponentHandler = value;
+			}
+		}
+
+		public virtual UIPickerViewDelegate Delegate {
+			set {
+				if (this._Delegate != null) {
+					this.RemoveRefObj(this._Delegate.uuid);
+				}
+				this._Delegate = (value as UIPickerView._UIPickerViewDelegate);
+				if (value != null) {
+					this.AddRefObj(value.uuid);
+				}
+				IosHelper.callOnMainThread(delegate
+				{
+					UIPickerView.UP_UIPickerView_set_delegate(this.uuid, (value == null) ? null : value.uuid);
+				});
+			}
+		}
+
+		public Func<UIPickerView, int, float> rowHeightForComponentHandler {
+			set {
+				this._Delegate._RowHeightForComponentHandler = value;
+			}
+		}
+
+		public Func<UIPickerView, int, int, string> titleForRowHandler {
+			set {
+				this._Delegate._TitleForRowHandler = value;
+			}
+		}
+
+		public Func<UIPickerView, int, int, UIView, UIView> viewForRowHandler {
+			set {
+				this._Delegate._ViewForRowHandler = value;
+			}
+		}
+
+		public Func<UIPickerView, int, float> widthForComponentHandler {
+			set {
+				this._Delegate._WidthForComponentHandler = value;
+			}
+		}
+
+		public virtual int numberOfComponents {
+			get {
+				int result = 0;
+				IosHelper.sendMessage(delegate
+				{
+					result = UIPickerView.UP_UIPickerView_get_numberOfComponents(this.uuid);
+				});
+				return result;
+			}
+		}
+
+		public virtual bool showsSelectionIndicator {
+			set {
+				IosHelper.callOnMainThread(delegate
+				{
+					UIPickerView.UP_UIPickerView_set_showsSelectionIndicator(this.uuid, value);
+				});
+			}
+		}
+		#endregion
+		
+		#region methods
+		public UIPickerView(_IosBaseClass._NewHelper helper) : base(helper)
+		{
+		}
+
+		public UIPickerView(_IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid)
+		{
+		}
+
+		public UIPickerView() : base(_IosBaseClass._NewHelper.defaultHelper)
+		{
+			IosHelper.sendMessage(delegate
+			{
+				this._ConstructorInterop(this.ClassName, null);
+			});
+			this._RegisterUnityObject();
+		}
+
+		public UIPickerView(Rect frame) : base(_IosBaseClass._NewHelper.defaultHelper)
+		{
+			IosHelper.sendMessage(delegate
+			{
+				this._ConstructorInterop(this.ClassName, this._GetFrameArg(frame));
+			});
+			this._RegisterUnityObject();
+		}
+
+		public virtual void ReloadAllComponents()
+		{
+			object @lock = this._lock;
+			lock (@lock)
+			{
+				this._CheckStatus();
+				this._RemoveAllRetObj();
+				if (IosHelper.IsMainThread())
+				{
+					if (this._managedObjectId == 0 || this._nativeRef != null)
+					{
+						IosHelper.EnableCrossThreadCachingScope(delegate
+						{
+							UIPickerView.UP_UIPickerView_reloadAllComponents(this.uuid);
+						});
+						return;
+					}
+				}
+				else if (this._managedObjectId == 0)
+				{
+					IosHelper.sendMessage(delegate
+					{
+						UIPickerView.UP_UIPickerView_reloadAllComponents(this.uuid);
+					});
+					return;
+				}
+				else if (this._nativeRef != null)
+				{
+					this._SendMessageWithRetry(delegate
+					{
+						UIPickerView.UP_UIPickerView_reloadAllComponents(this.uuid);
+					});
+					return;
+				}
+				this._DeallocNativePeer();
+			}
+		}
+
+		public virtual void ReloadComponent(int component)
+		{
+			object @lock = this._lock;
+			lock (@lock)
+			{
+				this._CheckStatus();
+				this._RemoveAllRetObj();
+				if (IosHelper.IsMainThread())
+				{
+					if (this._managedObjectId == 0 || this._nativeRef != null)
+					{
+						IosHelper.EnableCrossThreadCachingScope(delegate
+						{
+							UIPickerView.UP_UIPickerView_reloadComponent_(this.uuid, component);
+						});
+						return;
+					}
+				}
+				else if (this._managedObjectId == 0)
+				{
+					IosHelper.sendMessage(delegate
+					{
+						UIPickerView.UP_UIPickerView_reloadComponent_(this.uuid, component);
+					});
+					return;
+				}
+				else if (this._nativeRef != null)
+				{
+					this._SendMessageWithRetry(delegate
+					{
+						UIPickerView.UP_UIPickerView_reloadComponent_(this.uuid, component);
+					});
+					return;
+				}
+				this._DeallocNativePeer();
+			}
+		}
+
+		public virtual void SelectRow(int row, int component, bool animated)
+		{
+			object @lock = this._lock;
+			lock (@lock)
+			{
+				this._CheckStatus();
+				this._RemoveAllRetObj();
+				if (IosHelper.IsMainThread())
+				{
+					if (this._managedObjectId == 0 || this._nativeRef != null)
+					{
+						IosHelper.EnableCrossThreadCachingScope(delegate
+						{
+							UIPickerView.UP_UIPickerView_selectRow_inComponent_animated_(this.uuid, row, component, animated);
+						});
+						return;
+					}
+				}
+				else if (this._managedObjectId == 0)
+				{
+					IosHelper.sendMessage(delegate
+					{
+						UIPickerView.UP_UIPickerView_selectRow_inComponent_animated_(this.uuid, row, component, animated);
+					});
+					return;
+				}
+				else if (this._nativeRef != null)
+				{
+					this._SendMessageWithRetry(delegate
+					{
+						UIPickerView.UP_UIPickerView_selectRow_inComponent_animated_(this.uuid, row, component, animated);
+					});
+					return;
+				}
+				this._DeallocNativePeer();
+			}
+		}
+		#endregion
+		
+		#region internals
+		static UIPickerView() {
+			_IosBaseClass._ClassRegistered("UIPickerView");
+		}
+
+		internal class _UIPickerViewDataSource : UIPickerViewDataSource
+		{
+			internal Func<UIPickerView, int> _NumberOfComponentsInHandler;
+
+			internal Func<UIPickerView, int, int> _NumberOfRowsInComponentHandler;
+
+			public override int NumberOfComponentsIn(UIPickerView pickerView)
+			{
+				return (this._NumberOfComponentsInHandler == null) ? 0 : this._NumberOfComponentsInHandler(pickerView);
+			}
+
+			public override int NumberOfRowsInComponent(UIPickerView pickerView, int component)
+			{
+				return (this._NumberOfRowsInComponentHandler == null) ? 0 : this._NumberOfRowsInComponentHandler(pickerView, component);
+			}
+		}
+
+		internal partial class _UIPickerViewDelegate : UIPickerViewDelegate
+		{
+			internal Func<UIPickerView, int, float> _RowHeightForComponentHandler;
+
+			internal Func<UIPickerView, int, int, string> _TitleForRowHandler;
+
+			internal Func<UIPickerView, int, int, UIView, UIView> _ViewForRowHandler;
+
+			internal Func<UIPickerView, int, float> _WidthForComponentHandler;
+
+			public override void DidSelectRow(UIPickerView pickerView, int row, int component)
+			{
+				if (this._DidSelectRow != null)
+				{
+					this._DidSelectRow(pickerView, new UIPickerView.DidSelectRowEventArgs(this, row, component));
+				}
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,21 @@
+using System.Runtime.InteropServices;
+using TELREVIK.iOS.Native.Foundation;
+
+
+namespace TELREVIK.iOS.Native.Internals {
+  public class _IosBaseDelegate : _IosBaseClass {
+
+    #region P/Invokes
+
+    [DllImport("__Internal", EntryPoint="UP_ProtocolBase_add_optionals")]
+    protected static extern void UP_ProtocolBase_add_optionals(string objUuid, string optionalsJson);
+
+    #endregion
+
+    public _IosBaseDelegate() : base(_newHelper) {
+    }
+
+    protected virtual void _InitImplementedMethods() {
+    }
+  }
+}

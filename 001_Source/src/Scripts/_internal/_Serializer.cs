@@ -1,0 +1,25 @@
+using TELREVIK.iOS.Native.Foundation;
+using TELREVIK.iOS.Native.CoreGraphics;
+using TELREVIK.iOS.Native.Core;
+using TELREVIK.iOS.Native.UIKit;
+using TELREVIK.iOS.Native.StoreKit;
+using TELREVIK.Utils;
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using UObject = UnityEngine.Object;
+
+namespace TELREVIK.iOS.Native.Internals
+{
+  public class _Serializer
+  {
+    static Dictionary<string, Type> _typeMap = new Dictionary<string, Type> {
+    };
+    
+    static Dictionary<string, string> _namespaceMap = new Dictionary<string, string> {
+    };
+    
+    [DllImport("__Internal")]
+    extern static string UP_getClassHierarchy(string className);
+  }
+}

@@ -1,0 +1,79 @@
+namespace TELREVIK.iOS.Native.UIKit {
+    using System;
+    using System.Runtime.InteropServices;
+    using UnityEngine;
+    using TELREVIK.iOS.Native.Internals;
+    using TELREVIK.iOS.Native.Foundation;
+    using TELREVIK.iOS.Native.CoreGraphics;
+    using TELREVIK.iOS.Native.QuartzCore;
+
+    public class UIViewController : UIResponder
+    {
+        public UIViewController(_IosBaseClass._NewHelper helper) : base(helper){}
+public UIViewController(_IosBaseClass._NewHelper helper, string uuid) : base(helper){}
+public UIViewController() : base((_IosBaseClass._NewHelper)null){}
+static UIViewController(){}
+public static bool ClassExists {get;}
+public virtual object[] childViewControllers {get;}
+public virtual UINavigationController navigationController {get;}
+public virtual UIViewController parentViewController {get;}
+public virtual UIViewController presentedViewController {get;}
+public virtual UIViewController presentingViewController {get;}
+public virtual string title {set{}}
+public virtual UIView view {set{}}
+public virtual void AddChildViewController (UIViewController childController){}
+public virtual void DismissViewController (bool flag, Action completion){}
+public virtual void PresentViewController (UIViewController viewControllerToPresent, bool flag, Action completion){}
+public virtual void RemoveFromParentViewController (){}
+        #region Properties
+        
+        [DllImport("__Internal")]
+        protected static extern string UP_UIViewController_get_childViewControllers(string objUuid);
+        
+        [DllImport("__Internal")]
+        protected static extern string UP_UIViewController_get_navigationController(string objUuid);
+        
+        [DllImport("__Internal")]
+        protected static extern string UP_UIViewController_get_parentViewController(string objUuid);
+        
+        [DllImport("__Internal")]
+        protected static extern string UP_UIViewController_get_presentedViewController(string objUuid);
+        
+        [DllImport("__Internal")]
+        protected static extern string UP_UIViewController_get_presentingViewController(string objUuid);
+        
+        #endregion Properties
+        
+        #region Properties
+        
+        [DllImport("__Internal")]
+        protected static extern string UP_UIViewController_get_title(string objUuid);
+        [DllImport("__Internal")]
+        protected static extern void UP_UIViewController_set_title(string objUuid, string value);
+        
+        [DllImport("__Internal")]
+        protected static extern string UP_UIViewController_get_view(string objUuid);
+        [DllImport("__Internal")]
+        protected static extern void UP_UIViewController_set_view(string objUuid, string value);
+        
+        #endregion Properties
+        
+        #region Methods
+        
+        [DllImport("__Internal")]
+        protected static extern void UP_UIViewController_addChildViewController_(string objUuid, string childController);
+        
+        [DllImport("__Internal")]
+        protected static extern void UP_UIViewController_dismissViewControllerAnimated_completion_(string objUuid, bool flag, string completion);
+        
+        [DllImport("__Internal")]
+        protected static extern bool UP_UIViewController_isViewLoaded(string objUuid);
+        
+        [DllImport("__Internal")]
+        protected static extern void UP_UIViewController_presentViewController_animated_completion_(string objUuid, string viewControllerToPresent, bool flag, string completion);
+        
+        [DllImport("__Internal")]
+        protected static extern void UP_UIViewController_removeFromParentViewController(string objUuid);
+        
+        #endregion Methods
+}}

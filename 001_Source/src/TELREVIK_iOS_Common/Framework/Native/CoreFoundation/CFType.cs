@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.InteropServices;
+using TELREVIK.iOS.Native.Internals;
+
+
+namespace TELREVIK.iOS.Native.CoreFoundation
+{
+	public class CFType : _IosBaseClass
+	{
+		CFType _referenced;
+
+		public CFType referenced {
+			get{ return _referenced; }
+		}
+		
+		[DllImport ("__Internal")] 
+		static extern String UP_CFType_jsonSerialize( String uuid );
+		static Type[] s_constructorTypes;
+	}
+}

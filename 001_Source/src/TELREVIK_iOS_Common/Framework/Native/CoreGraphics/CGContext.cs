@@ -1,0 +1,8 @@
+using TELREVIK.iOS.Native.CoreFoundation;
+
+namespace TELREVIK.iOS.Native.CoreGraphics
+{
+	public class CGContext : CFType
+	{
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Runtime.InteropServices;
+using TELREVIK;
+using TELREVIK.iOS.Native.Foundation;
+using TELREVIK.iOS.Native.AssetsLibrary;
+using UnityEngine;
+
+namespace TELREVIK.iOS.Native.AssetsLibrary {
+	public partial class ALAssetsGroup : NSObject { 
+		public const string PropertyType = "ALAssetsGroupPropertyType";
+		public const string PropertyName = "ALAssetsGroupPropertyName";
+		public const string PropertyURL = "ALAssetsGroupPropertyURL";
+		public const string PropertyPersistentID = "ALAssetsGroupPropertyPersistentID";
+
+		public static bool ClassExists { get {
+			return _ClassExists("ALAssetsGroup");
+		} }		
+		
+		
+		[DllImport ("__Internal")]
+		protected static extern bool UP_ALAssetsGroup_get_editable(string objUuid);
+		
+		public virtual bool editable {
+			get {
+				bool outVar;
+
+				outVar = UP_ALAssetsGroup_get_editable(UUID);
+				
+				return outVar;
+			}
+		}
+
+
+
+
+		
+		
+		
+		[DllImport ("__Internal")]
+		protected static extern bool UP_ALAssetsGroup_addAsset_(string objUuid, string asset);
+		
+		
+		
+		[DllImport ("__Internal")]
+		protected static extern void UP_ALAssetsGroup_enumerateAssetsAtIndexes_options_usingBlock_(string objUuid, string indexSet, uint options, string enumerationBlock);
+		
+		public virtual void EnumerateAssetsAtIndexes(NSIndexSet indexSet, NSEnumerationOptions options, Action<ALAsset, uint, bool> enumerationBlock) {
+			string enumerationBlockUUID;
+			string indexSetUUID;
+			RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool> enumerationBlockWrap;
+			
+			enumerationBlockWrap = new RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool>(enumerationBlock, delegate(System.String outVar) {
+				ALAsset outVarConverted;
+				UPObject.TryGetObject(outVar,out outVarConverted);
+				return outVarConverted;
+			}, null, null);
+			enumerationBlockUUID = enumerationBlockWrap.UUID;
+			indexSetUUID = indexSet.UUID;
+			enumerationBlockUUID = enumerationBlockWrap.UUID;
+			enumerationBlockWrap.Retain();
+			UP_ALAssetsGroup_enumerateAssetsAtIndexes_options_usingBlock_(UUID, indexSetUUID, (uint)(options), enumerationBlockUUID);
+		}
+
+		
+		[DllImport ("__Internal")]
+		protected static extern void UP_ALAssetsGroup_enumerateAssetsUsingBlock_(string objUuid, string enumerationBlock);
+		
+		public virtual void EnumerateAssetsUsingBlock(Action<ALAsset, uint, bool> enumerationBlock) {
+			string enumerationBlockUUID;
+			RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool> enumerationBlockWrap;
+			
+			enumerationBlockWrap = new RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool>(enumerationBlock, delegate(System.String outVar) {
+				ALAsset outVarConverted;
+				UPObject.TryGetObject(outVar,out outVarConverted);
+				return outVarConverted;
+			}, null, null);
+			enumerationBlockUUID = enumerationBlockWrap.UUID;
+			enumerationBlockUUID = enumerationBlockWrap.UUID;
+			enumerationBlockWrap.Retain();
+			UP_ALAssetsGroup_enumerateAssetsUsingBlock_(UUID, enumerationBlockUUID);
+		}
+
+		
+		[DllImport ("__Internal")]
+		protected static extern void UP_ALAssetsGroup_enumerateAssetsWithOptions_usingBlock_(string objUuid, uint options, string enumerationBlock);
+		
+		public virtual void EnumerateAssets(NSEnumerationOptions options, Action<ALAsset, uint, bool> enumerationBlock) {
+			string enumerationBlockUUID;
+			RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool> enumerationBlockWrap;
+			
+			enumerationBlockWrap = new RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool>(enumerationBlock, delegate(System.String outVar) {
+				ALAsset outVarConverted;
+				UPObject.TryGetObject(outVar,out outVarConverted);
+				return outVarConverted;
+			}, null, null);
+			enumerationBlockUUID = enumerationBlockWrap.UUID;
+			enumerationBlockUUID = enumerationBlockWrap.UUID;
+			enumerationBlockWrap.Retain();
+			UP_ALAssetsGroup_enumerateAssetsWithOptions_usingBlock_(UUID, (uint)(options), enumerationBlockUUID);
+		}
+
+		
+		[DllImport ("__Internal")]
+		protected static extern int UP_ALAssetsGroup_numberOfAssets(string objUuid);
+		
+		
+		
+		[DllImport ("__Internal")]
+		protected static extern string UP_ALAssetsGroup_posterImage(string objUuid);
+		
+		
+		
+		[DllImport ("__Internal")]
+		protected static extern void UP_ALAssetsGroup_setAssetsFilter_(string objUuid, string filter);
+		
+		public virtual void SetAssetsFilter(ALAssetsFilter filter) {
+			string filterUUID;
+			if (filter == null) filterUUID = null;
+			else filterUUID = filter.UUID;
+			UP_ALAssetsGroup_setAssetsFilter_(UUID, filterUUID);
+		}
+
+		[DllImport ("__Internal")]
+		protected static extern string UP_ALAssetsGroup_valueForProperty_(string objUuid, string property);
+		
+	}
+}

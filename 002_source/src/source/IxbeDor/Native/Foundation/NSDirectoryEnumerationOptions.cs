@@ -1,0 +1,12 @@
+using System;
+using TELREVIK.iOS.Utils;
+using TELREVIK.Utils.BugFreeMethod;
+
+namespace TELREVIK.iOS.Native.Foundation {
+	[Flags()]
+	public enum NSDirectoryEnumerationOptions : uint {
+		PackageDescendants = 2,
+		HiddenFiles = 4,
+		SubdirectoryDescendants = 1,
+	}
+}

@@ -1,0 +1,10 @@
+using TELREVIK.iOS.Utils;
+using TELREVIK.Utils.BugFreeMethod;
+
+namespace TELREVIK.iOS.Native.Foundation {
+	public enum NSPropertyListFormat {
+		BinaryFormat_v1_0 = 200,
+		XMLFormat_v1_0 = 100,
+		OpenStepFormat = 1,
+	}
+}

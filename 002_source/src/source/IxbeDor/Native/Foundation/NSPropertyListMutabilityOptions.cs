@@ -1,0 +1,12 @@
+using System;
+using TELREVIK.iOS.Utils;
+using TELREVIK.Utils.BugFreeMethod;
+
+namespace TELREVIK.iOS.Native.Foundation {
+	[Flags()]
+	public enum NSPropertyListMutabilityOptions : uint {
+		Immutable = 0,
+		MutableContainers = 1,
+		MutableContainersAndLeaves = 2,
+	}
+}

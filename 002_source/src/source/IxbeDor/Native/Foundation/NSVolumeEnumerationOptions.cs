@@ -1,0 +1,9 @@
+using TELREVIK.iOS.Utils;
+using TELREVIK.Utils.BugFreeMethod;
+
+namespace TELREVIK.iOS.Native.Foundation {
+	public enum NSVolumeEnumerationOptions : uint {
+		SkipHiddenVolumes = 2,
+		ProduceFileReferenceURLs = 4,
+	}
+}

@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices;
+using TELREVIK.iOS.Utils;
+using TELREVIK.iOS.Native.Foundation;
+using TELREVIK.iOS.Native.UIKit;
+using TELREVIK.Utils.BugFreeMethod;
+
+namespace TELREVIK.iOS.Native.Security {
+	public class SecCertificate : global::TELREVIK.iOS.Native.CoreFoundation.CFType {
+		[DllImport("__Internal")]
+		protected static extern string UP_SecCertificate_SecCertificateCopyData(string certificate);
+		[DllImport("__Internal")]
+		protected static extern string UP_SecCertificate_SecCertificateCopySubjectSummary(string certificate);
+		[DllImport("__Internal")]
+		protected static extern string UP_SecCertificate_SecCertificateCreateWithData(string allocator, string data);
+		static SecCertificate() {
+		}
+	}
+}
