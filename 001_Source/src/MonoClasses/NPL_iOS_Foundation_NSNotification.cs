@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+
 namespace TELREVIK.iOS.Native.Foundation
 {
 	public class NSNotification : NSObject
@@ -32,6 +36,33 @@ namespace TELREVIK.iOS.Native.Foundation
 
 		static NSNotification()
 		{
+		}
+
+		public static NSNotification NotificationWithName(string aName, object anObject, Dictionary<object, object> aUserInfo = null)
+		{
+			var uuid = aUserInfo == null
+				? UP_NSNotification_notificationWithName_object_(aName, ConversionHelper.MonoToNative(anObject))
+				: UP_NSNotification_notificationWithName_object_userInfo_(aName, ConversionHelper.MonoToNative(anObject), ConversionHelper.MonoToNative(aUserInfo));
+			return Internals._ObjectCache._Lookup<NSNotification>(uuid);
+		}
+
+		public string Name { get { return UP_NSNotification_name(Uuid); } }
+
+		// the object as native hands it: its wrapper where it is one, else the value itself
+		public object Object
+		{
+			get {
+				var obj = UP_NSNotification_object(Uuid);
+				return (object)Internals._ObjectCache._Known(obj) ?? obj;
+			}
+		}
+
+		public Dictionary<object, object> UserInfo
+		{
+			get {
+				var json = UP_NSNotification_userInfo(Uuid);
+				return string.IsNullOrEmpty(json) ? null : JObject.Parse(json).Properties().ToDictionary(p => (object)p.Name, p => p.Value.ToObject<object>());
+			}
 		}
 
 		#endregion

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using TELREVIK.iOS.Native.Internals;
 
 namespace TELREVIK.iOS.Native.Foundation
 {
@@ -30,7 +31,8 @@ namespace TELREVIK.iOS.Native.Foundation
 			public System.Reflection.MethodInfo delegateMethod;
 			public object delegateTarget;
 		}
-		private static List<ObserverEntry> _observers;
+		private static List<ObserverEntry> _observers = new List<ObserverEntry>();
+		private static NSNotificationCenter _defaultCenter;
 		#endregion
 
 		#region con/destructors
@@ -52,6 +54,31 @@ namespace TELREVIK.iOS.Native.Foundation
 		{
 		}
 
+		public static NSNotificationCenter DefaultCenter
+		{
+			get { return _defaultCenter ?? (_defaultCenter = _ObjectCache._Lookup<NSNotificationCenter>(UP_NSNotificationCenter_defaultCenter())); }
+		}
+
+		public void AddObserver(string notificationName, NSObject sender, Action<NSNotificationEventArgs> observer)
+		{
+			_AddObserver(notificationName, sender, observer);
+		}
+
+		public void RemoveObserver(string notificationName, NSObject sender)
+		{
+			_RemoveObserver(notificationName, sender, null);
+		}
+
+		public static void AddV1ObserverForNameObject(EventHandler<NSNotificationEventArgs> observer, string notificationName, NSObject sender)
+		{
+			DefaultCenter.AddObserver(notificationName, sender, observer);
+		}
+
+		public static void RemoveV1ObserverForNameObject(EventHandler<NSNotificationEventArgs> observer, string notificationName, NSObject sender)
+		{
+			DefaultCenter.RemoveObserver(notificationName, sender, observer);
+		}
+
 		public void AddObserver(string notificationName, NSObject sender, Action<NSNotification> observer)
 		{
 			_AddObserver(notificationName, sender, observer);
@@ -64,6 +91,25 @@ namespace TELREVIK.iOS.Native.Foundation
 
 		private void _AddObserver(string notificationName, NSObject srcObj, Delegate observer)
 		{
+			var entry = new ObserverEntry {
+				notificationName = notificationName, srcObjUuid = srcObj == null ? null : srcObj.Uuid,
+				delegateMethod = observer.Method, delegateTarget = observer.Target,
+			};
+			Action<NSNotification> block = notification => _Deliver(observer, srcObj, notification);
+			entry.callbackUuid = _CallbackCache._Add(block, Uuid);
+			entry.observerObj = UP_NSNotificationCenter_addObserverForName_object_queue_usingBlock_(Uuid, notificationName, entry.srcObjUuid, null, entry.callbackUuid);
+			lock (_observers)
+				_observers.Add(entry);
+		}
+
+		private static void _Deliver(Delegate observer, NSObject srcObj, NSNotification notification)
+		{
+			if (observer is Action<NSNotification>)
+				((Action<NSNotification>)observer)(notification);
+			else if (observer is Action<NSNotificationEventArgs>)
+				((Action<NSNotificationEventArgs>)observer)(new NSNotificationEventArgs(notification));
+			else
+				((EventHandler<NSNotificationEventArgs>)observer)(srcObj, new NSNotificationEventArgs(notification));
 		}
 
 		public void RemoveObserver(string notificationName, NSObject sender, Action<NSNotification> observer)
@@ -78,6 +124,14 @@ namespace TELREVIK.iOS.Native.Foundation
 
 		private void _RemoveObserver(string notificationName, NSObject srcObj, Delegate observer)
 		{
+			var srcObjUuid = srcObj == null ? null : srcObj.Uuid;
+			lock (_observers)
+				foreach (var entry in _observers.FindAll(e => e.notificationName == notificationName && e.srcObjUuid == srcObjUuid
+						&& (observer == null || e.delegateMethod == observer.Method && Equals(e.delegateTarget, observer.Target)))) {
+					UP_NSNotificationCenter_removeObserver_(Uuid, (string)entry.observerObj);
+					_CallbackCache._Remove(entry.callbackUuid);
+					_observers.Remove(entry);
+				}
 		}
 		#endregion
 

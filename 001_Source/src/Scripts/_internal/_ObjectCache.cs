@@ -3,6 +3,7 @@ using TELREVIK.iOS.Native.Internals;
 using TELREVIK.Utils;
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Debug = UnityEngine.Debug;
 
@@ -48,6 +49,7 @@ namespace TELREVIK.iOS.Native.Internals
 
         _nativeObjs.Remove(uuid);
       }
+      _CallbackCache._RemoveByOwner(uuid);
     }
     
     internal static void _Add(string uuid, _IosBaseClass obj) {
@@ -67,6 +69,29 @@ namespace TELREVIK.iOS.Native.Internals
         
         _nativeObjs.Remove(uuid);
       }
+    }
+
+    // the wrapper of a uuid that came back from native: the known one, else a new one of the asked type
+    public static T _Lookup<T>(string uuid) where T : _IosBaseClass {
+      return _Lookup(uuid, typeof(T)) as T;
+    }
+
+    public static _IosBaseClass _Lookup(string uuid, Type type) {
+      var known = _Known(uuid);
+      if (known != null && type.IsInstanceOfType(known) || string.IsNullOrEmpty(uuid))
+        return known;
+      if (s_constructorTypes == null)
+        s_constructorTypes = new[] { typeof(_IosBaseClass._NewHelper), typeof(string) };
+      var constructor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, s_constructorTypes, null);
+      if (constructor == null || type.IsAbstract)
+        return null;
+      return (_IosBaseClass)constructor.Invoke(new object[] { _IosBaseClass._newHelper, uuid });
+    }
+
+    public static _IosBaseClass _Known(string uuid) {
+      WeakReference known;
+      lock (_nativeObjs)
+        return uuid != null && _nativeObjs.TryGetValue(uuid, out known) ? known.Target as _IosBaseClass : null;
     }
 
     internal static void _Gc()

@@ -1,8 +1,6 @@
 using TELREVIK.iOS.Native.Foundation;
 using TELREVIK.iOS.Native.CoreGraphics;
-using TELREVIK.iOS.Native.Core;
 using TELREVIK.iOS.Native.UIKit;
-using TELREVIK.iOS.Native.StoreKit;
 using TELREVIK.Utils;
 using System;
 using System.Collections.Generic;
@@ -21,5 +19,13 @@ namespace TELREVIK.iOS.Native.Internals
     
     [DllImport("__Internal")]
     extern static string UP_getClassHierarchy(string className);
+
+    // the wrapper type of a registered iOS class
+    internal static void _Register(string className) {
+      lock (_typeMap)
+        foreach (var type in typeof(_Serializer).Assembly.GetTypes())
+          if (type.Name == className && type.Namespace.StartsWith("TELREVIK.iOS.Native"))
+            _typeMap[className] = type;
+    }
   }
 }

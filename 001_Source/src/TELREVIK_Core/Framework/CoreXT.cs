@@ -18,6 +18,7 @@ namespace TELREVIK.Core
 		private static GameObject _gameObj = null;
 		private static List<Action> _mainThreadQueuedActions = null;
 		private static List<Action> _mainThreadCurrentActions = null;
+		internal static int _mainThreadId;
 
 		[DllImport ("__Internal")] 
 		private static extern void UP_CoreXT_init();
@@ -67,17 +68,20 @@ namespace TELREVIK.Core
 		#region Events
 
 
+		private static EventHandler<EventArgs> _applicationPaused;
+		private static EventHandler<EventArgs> _applicationResumed;
+
 		public static event EventHandler<EventArgs> ApplicationPaused
 		{
-			add {}
-			remove {}
+			add { _applicationPaused += value; }
+			remove { _applicationPaused -= value; }
 		}
 
 
 		public static event EventHandler<EventArgs> ApplicationResumed
 		{
-			add {}
-			remove {}
+			add { _applicationResumed += value; }
+			remove { _applicationResumed -= value; }
 		}
 		#endregion
 
@@ -85,6 +89,14 @@ namespace TELREVIK.Core
 
 		public static void _Init()
 		{
+			if (_gameObj != null)
+				return;
+			UP_CoreXT_init();
+			_mainThreadQueuedActions = new List<Action>();
+			_mainThreadCurrentActions = new List<Action>();
+			_gameObj = new GameObject("CoreXT");
+			UnityEngine.Object.DontDestroyOnLoad(_gameObj);
+			_gameObj.AddComponent<CoreXT>();
 		}
 
 		public static void _CheckTrial()
@@ -99,11 +111,20 @@ namespace TELREVIK.Core
 		// MonoBehaviour override
 		private void Start()
 		{
+			_CheckTrial();
 		}
 		
 		// MonoBehaviour override
 		private void Update()
 		{
+			_mainThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
+			lock (_mainThreadQueuedActions) {
+				_mainThreadCurrentActions.AddRange(_mainThreadQueuedActions);
+				_mainThreadQueuedActions.Clear();
+			}
+			foreach (var action in _mainThreadCurrentActions)
+				action();
+			_mainThreadCurrentActions.Clear();
 		}
 
 
@@ -112,12 +133,18 @@ namespace TELREVIK.Core
 
 		public static void RunOnMainThread(Action action)
 		{
+			TELREVIK.iOS.Native.Internals._CoreInit._Init();
+			lock (_mainThreadQueuedActions)
+				_mainThreadQueuedActions.Add(action);
 		}
 		
 		#region Private Methods
 		
 		private void OnApplicationPause( bool pauseStatus)
 		{
+			var handler = pauseStatus ? _applicationPaused : _applicationResumed;
+			if (handler != null)
+				handler(this, EventArgs.Empty);
 		}
 
 

@@ -10,5 +10,13 @@ namespace TELREVIK.iOS.Native.Internals
         static extern bool UP_CoreExtrasXT_init();
         
         internal static bool _initialized = false;
+
+        internal static void _Init()
+        {
+            if (_initialized)
+                return;
+            _initialized = true;
+            UP_CoreExtrasXT_init();
+        }
     }
 }

@@ -1,3 +1,4 @@
+using TELREVIK.Core;
 using TELREVIK.Utils;
 using TELREVIK.iOS.Native.Internals;
 
@@ -6,5 +7,15 @@ namespace TELREVIK.iOS.Native.Internals {
   internal class _CoreInit {
 
     internal static bool _initialized = false;
+
+    // sets the bridge up once, before the first native call
+    internal static void _Init() {
+      if (_initialized)
+        return;
+      _initialized = true;
+      CoreXT._Init();
+      _ObjectCache._Init();
+      _CallbackCache._Init();
+    }
   }
 }

@@ -26,6 +26,10 @@ namespace TELREVIK.iOS.Native.Foundation {
 
 		#endregion
 
+		public NSObject(Internals._IosBaseClass._NewHelper helper) : base(helper) { }
+		public NSObject(Internals._IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid) { }
+		public NSObject() : base(_NewHelper.Instance) { }
+
 		public void SetValueForKey(object value, string key) {
 			var t = value.GetType();
 			if (t.IsValueType || t == typeof(string) || value is Internals._IosBaseClass)

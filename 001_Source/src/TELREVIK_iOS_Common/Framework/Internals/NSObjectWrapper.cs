@@ -11,13 +11,20 @@ namespace TELREVIK.iOS.Internals
 		
 		protected virtual void _InitWrapper( NSObject nsObj, string id = null )
 		{
+			_nsObject = nsObj;
+			_id = id ?? nsObj.Uuid;
+			lock (typeof(NSObjectWrapper)) {
+				if (_wrappers == null)
+					_wrappers = new Dictionary<string, WeakReference>();
+				_wrappers[_id] = new WeakReference(this);
+			}
 		}
 
 		private static Dictionary< string , WeakReference > _wrappers;
 
 		public string ID 
 		{
-			get{ return null; }
+			get{ return _id; }
 		}
 	}
 }

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using TELREVIK.iOS.Native.Foundation;
+using TELREVIK.Stubs.iOS;
+using Xunit;
+
+namespace TELREVIK.iOS.Tests
+{
+	public class Job03_NotificationsTests
+	{
+		[Fact]
+		public void Job03_ObserversGetPostedNotificationsUntilRemoved()
+		{
+			var center = NSNotificationCenter.DefaultCenter;
+			var sender = new NSNotification();
+			var other = new NSNotification();
+			var heard = new List<string>();
+			Action<NSNotification> action = n => heard.Add("action " + n.Name);
+			EventHandler<NSNotificationEventArgs> handler = (s, e) => heard.Add("handler " + e.Name + " " + (e.Object == sender) + " " + (e.UserInfo == null ? "" : e.UserInfo["level"]));
+			center.AddObserver("LevelUp", sender, action);
+			center.AddObserver("LevelUp", sender, handler);
+
+			center.PostNotificationName("LevelUp", sender, new Dictionary<object, object> { ["level"] = 2 });
+			center.PostNotificationName("LevelUp", other);
+			center.PostNotification(NSNotification.NotificationWithName("LevelUp", sender));
+			Assert.Equal(new[] { "action LevelUp", "handler LevelUp True 2", "action LevelUp", "handler LevelUp True " }, heard);
+
+			heard.Clear();
+			center.RemoveObserver("LevelUp", sender, action);
+			center.RemoveObserver("LevelUp", sender, handler);
+			IosDevice.Post("LevelUp", sender.Uuid);
+			Assert.Empty(heard);
+		}
+
+		[Fact]
+		public void ObserverWithoutNameOrObjectHearsEveryNotification()
+		{
+			var heard = new List<string>();
+			Action<NSNotificationEventArgs> all = e => heard.Add(e.Name);
+			NSNotificationCenter.DefaultCenter.AddObserver(null, null, all);
+			IosDevice.Post("A");
+			IosDevice.Post("B", new NSNotification().Uuid);
+			NSNotificationCenter.DefaultCenter.RemoveObserver(null, null);
+			IosDevice.Post("C");
+			Assert.Equal(new[] { "A", "B" }, heard);
+		}
+	}
+}
