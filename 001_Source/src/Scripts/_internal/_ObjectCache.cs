@@ -9,7 +9,7 @@ using Debug = UnityEngine.Debug;
 
 namespace TELREVIK.iOS.Native.Internals
 {
-  public class _ObjectCache
+  public partial class _ObjectCache
   {
     public delegate void RemoveCallback(string uuid);
 

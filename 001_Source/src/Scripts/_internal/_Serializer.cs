@@ -9,7 +9,7 @@ using UObject = UnityEngine.Object;
 
 namespace TELREVIK.iOS.Native.Internals
 {
-  public class _Serializer
+  public partial class _Serializer
   {
     static Dictionary<string, Type> _typeMap = new Dictionary<string, Type> {
     };

@@ -3,7 +3,7 @@ using TELREVIK.iOS.Native.Foundation;
 
 
 namespace TELREVIK.iOS.Native.Internals {
-  public class _IosBaseDelegate : _IosBaseClass {
+  public partial class _IosBaseDelegate : _IosBaseClass {
 
     #region P/Invokes
 

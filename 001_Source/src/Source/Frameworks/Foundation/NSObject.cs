@@ -4,7 +4,7 @@ using u = TELREVIK.iOS.Native.Utils;
 namespace TELREVIK.iOS.Native.Foundation {
 	// CLASSNAME: NSObject
 	// PARENT: 
-	public class NSObject : Internals._IosBaseClass {
+	public partial class NSObject : Internals._IosBaseClass {
 		#region Native method declarations
 
 		// Class Methods
