@@ -116,6 +116,7 @@ namespace TELREVIK.iOS.Native.UIKit
         #endregion Public Instance Methods
 
         #region Private Fields
+        private const string _CLASS_NAME = "UIColor";
         #endregion Private Fields
 
         #region Private Props

@@ -1,0 +1,21 @@
+using System.Globalization;
+using System.Linq;
+using TELREVIK.iOS.Native;
+using UnityEngine;
+
+namespace TELREVIK.Common {
+  // values as the bridge takes them: numbers joined by '|', lists of items (uuids for native objects) by '|'
+  public static class _DataRepresentation {
+    public static string _dataRepresentation(this object[] values) {
+      return values == null ? null : string.Join("|", values.Select(ConversionHelper.MonoToNative));
+    }
+
+    public static string _dataRepresentation(this Rect rect) {
+      return string.Format(CultureInfo.InvariantCulture, "{0}|{1}|{2}|{3}", rect.x, rect.y, rect.width, rect.height);
+    }
+
+    public static string _dataRepresentation(this Vector2 point) {
+      return string.Format(CultureInfo.InvariantCulture, "{0}|{1}", point.x, point.y);
+    }
+  }
+}
