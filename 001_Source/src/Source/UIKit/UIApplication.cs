@@ -60,6 +60,8 @@ namespace TELREVIK.iOS.Native.UIKit
                                 new _NewHelper(UP_UIApplication_sharedApplication())));
     }
     
+    public static UIApplication sharedApplication { get { return _app; } }
+    
     public static UIViewController deviceRootViewController {
       get {
         UIWindow keyWindow = UIApplication._app.keyWindow;
@@ -107,7 +109,7 @@ namespace TELREVIK.iOS.Native.UIKit
     
     public virtual System.Object[] windows {
       get {
-                    return _CompoundTypeMarshaler<System.Object>.PtrToArrayOfId(UP_NSObject_get_(_uuid, "windows"));
+                    return _CompoundTypeMarshaler<UIWindow>.PtrToArrayOfId(UP_NSObject_get_(_uuid, "windows"));
       }
     }
     #endregion

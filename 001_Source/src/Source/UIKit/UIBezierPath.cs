@@ -249,8 +249,8 @@ namespace TELREVIK.iOS.Native.UIKit
     public virtual UnityEngine.Rect bounds {
       get {
         string[] res = UP_UIBezierPath_get_bounds(_uuid).Split(new string[] { "|" }, StringSplitOptions.None);
-        return new UnityEngine.Rect(new UnityEngine.Vector2(float.Parse(res[1]), float.Parse(res[2])), 
-                                 new UnityEngine.Vector2(float.Parse(res[3]), float.Parse(res[4])));
+        return new UnityEngine.Rect(new UnityEngine.Vector2(float.Parse(res[0]), float.Parse(res[1])), 
+                                 new UnityEngine.Vector2(float.Parse(res[2]), float.Parse(res[3])));
       }
     }
     

@@ -1,13 +1,14 @@
 using System.Globalization;
 using System.Linq;
 using TELREVIK.iOS.Native;
+using TELREVIK.iOS.Native.Internals;
 using UnityEngine;
 
 namespace TELREVIK.Common {
   // values as the bridge takes them: numbers joined by '|', lists of items (uuids for native objects) by '|'
   public static class _DataRepresentation {
     public static string _dataRepresentation(this object[] values) {
-      return values == null ? null : string.Join("|", values.Select(ConversionHelper.MonoToNative));
+      return values == null ? null : string.Join(_IosBaseClass._DELIMITER_LIST.ToString(), values.Select(ConversionHelper.MonoToNative));
     }
 
     public static string _dataRepresentation(this Rect rect) {

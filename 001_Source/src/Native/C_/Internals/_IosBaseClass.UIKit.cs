@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Runtime.InteropServices;
+using TELREVIK.Utils;
 
 namespace TELREVIK.iOS.Native.Internals {
   public partial class _IosBaseClass {
@@ -7,11 +9,29 @@ namespace TELREVIK.iOS.Native.Internals {
     [DllImport("__Internal", EntryPoint="UP_NSObject_get_")]
     protected static extern string UP_NSObject_get_(string objUuid, string key);
 
+    [DllImport("__Internal", EntryPoint="UP_NSObject_performMainThreadSelector_waitUntilDone")]
+    protected static extern void UP_NSObject_performMainThreadSelector_waitUntilDone(string objUuid, string selector, bool waitUntilDone);
+
+    // a date as native takes it: seconds since 1970 (UTC)
+    protected static double _FromDateTime(DateTime date) {
+      return (date.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
+    }
+
+    protected internal static string _FromSize(Size size) {
+      return size._dataRepresentation;
+    }
+
+    // "width|height" from native
+    protected static Size _ToSize(string size) {
+      var parts = (size ?? "0|0").Split(_DELIMITER_LIST);
+      return new Size(float.Parse(parts[0], CultureInfo.InvariantCulture), float.Parse(parts[1], CultureInfo.InvariantCulture));
+    }
+
     // no C# overrides of native methods to announce
     protected static readonly string[] _NO_OVERRIDES = new string[0];
 
     // separates the items of a list native hands back
-    protected const char _DELIMITER_LIST = '|';
+    protected internal const char _DELIMITER_LIST = '|';
 
     protected static bool s_classExists(string className) {
       return _ClassExists(className);

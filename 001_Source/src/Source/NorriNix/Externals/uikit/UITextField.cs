@@ -4,72 +4,73 @@ namespace TELREVIK.iOS.Native.UIKit {
     using System.Runtime.InteropServices;
     using UnityEngine;
     using TELREVIK.iOS.Native.Internals;
+    using TELREVIK.Common;
     using TELREVIK.iOS.Native.Foundation;
     using TELREVIK.iOS.Native.CoreGraphics;
     using TELREVIK.iOS.Native.QuartzCore;
 
     public partial class UITextField : UIControl
     {
-        public UITextField(_IosBaseClass._NewHelper helper){}
-public UITextField(_IosBaseClass._NewHelper helper, string uuid){}
+        public UITextField(_IosBaseClass._NewHelper helper) : base(helper){}
+public UITextField(_IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid){}
 public UITextField(){}
-public UITextField (Rect frame){}
+public UITextField (Rect frame) : base(frame){}
 static UITextField(){}
-public event EventHandler<NSNotificationEventArgs> TextDidBeginEditing {add{}remove{}}
-public event EventHandler<NSNotificationEventArgs> TextDidChange {add{}remove{}}
-public event EventHandler<NSNotificationEventArgs> TextDidEndEditing {add{}remove{}}
-public event EventHandler<NSNotificationEventArgs> AllNotifications {add{}remove{}}
-public event EventHandler<EventArgs> DidBeginEditing {add{}remove{}}
-public event EventHandler<EventArgs> DidEndEditing {add{}remove{}}
-public Func<UITextField, NSRange, string, bool> shouldChangeCharactersInHandler {set{}}
-public Func<UITextField, bool> shouldBeginEditingHandler {set{}}
-public Func<UITextField, bool> shouldClearHandler {set{}}
-public Func<UITextField, bool> shouldEndEditingHandler {set{}}
-public Func<UITextField, bool> shouldReturnHandler {set{}}
-public static bool ClassExists {get;}
-public virtual bool adjustsFontSizeToFitWidth {set{}}
-public virtual bool allowsEditingTextAttributes {set{}}
-public virtual UIImage background {set{}}
-public virtual UITextBorderStyle borderStyle {set{}}
-public virtual UITextFieldViewMode clearButtonMode {set{}}
-public virtual bool clearsOnBeginEditing {set{}}
-public virtual bool clearsOnInsertion {set{}}
-public virtual UITextFieldDelegate Delegate {set{}}
-public virtual UIImage disabledBackground {set{}}
-public virtual bool editing {get;}
-public virtual UIFont font {set{}}
-public virtual UIView inputAccessoryView {set{}}
-public virtual UIView inputView {set{}}
-public virtual UIView leftView {set{}}
-public virtual UITextFieldViewMode leftViewMode {set{}}
-public virtual float minimumFontSize {set{}}
-public virtual string placeholder {set{}}
-public virtual UIView rightView {set{}}
-public virtual UITextFieldViewMode rightViewMode {set{}}
-public virtual string text {set{}}
-public virtual NSTextAlignment textAlignment {set{}}
-public virtual UIColor textColor {set{}}
-public virtual Dictionary<object, object> typingAttributes {set{}}
-public virtual void DrawPlaceholderInRect (Rect rect){}
-public virtual void DrawTextInRect (Rect rect){}
+public event EventHandler<NSNotificationEventArgs> TextDidBeginEditing {add{ NSNotificationCenter.DefaultCenter.AddObserver(UITextFieldTextDidBeginEditingNotification, this, value); }remove{ NSNotificationCenter.DefaultCenter.RemoveObserver(UITextFieldTextDidBeginEditingNotification, this, value); }}
+public event EventHandler<NSNotificationEventArgs> TextDidChange {add{ NSNotificationCenter.DefaultCenter.AddObserver(UITextFieldTextDidChangeNotification, this, value); }remove{ NSNotificationCenter.DefaultCenter.RemoveObserver(UITextFieldTextDidChangeNotification, this, value); }}
+public event EventHandler<NSNotificationEventArgs> TextDidEndEditing {add{ NSNotificationCenter.DefaultCenter.AddObserver(UITextFieldTextDidEndEditingNotification, this, value); }remove{ NSNotificationCenter.DefaultCenter.RemoveObserver(UITextFieldTextDidEndEditingNotification, this, value); }}
+public event EventHandler<NSNotificationEventArgs> AllNotifications {add{ TextDidBeginEditing += value; TextDidChange += value; TextDidEndEditing += value; }remove{ TextDidBeginEditing -= value; TextDidChange -= value; TextDidEndEditing -= value; }}
+public event EventHandler<EventArgs> DidBeginEditing {add{ _EnsureDelegate(); _didBeginEditing += value; }remove{ _didBeginEditing -= value; }}
+public event EventHandler<EventArgs> DidEndEditing {add{ _EnsureDelegate(); _didEndEditing += value; }remove{ _didEndEditing -= value; }}
+public Func<UITextField, NSRange, string, bool> shouldChangeCharactersInHandler {set{ var d = _EnsureDelegate(); d._textField_shouldChangeCharactersInRange_replacementString__handler = d._ShouldChangeCharactersInHandler = value; d._AddOptionals(); }}
+public Func<UITextField, bool> shouldBeginEditingHandler {set{ var d = _EnsureDelegate(); d._textFieldShouldBeginEditing__handler = d._ShouldBeginEditingHandler = value; d._AddOptionals(); }}
+public Func<UITextField, bool> shouldClearHandler {set{ var d = _EnsureDelegate(); d._textFieldShouldClear__handler = d._ShouldClearHandler = value; d._AddOptionals(); }}
+public Func<UITextField, bool> shouldEndEditingHandler {set{ var d = _EnsureDelegate(); d._textFieldShouldEndEditing__handler = d._ShouldEndEditingHandler = value; d._AddOptionals(); }}
+public Func<UITextField, bool> shouldReturnHandler {set{ var d = _EnsureDelegate(); d._textFieldShouldReturn__handler = d._ShouldReturnHandler = value; d._AddOptionals(); }}
+public static bool ClassExists {get { return _ClassExists("UITextField"); }}
+public virtual bool adjustsFontSizeToFitWidth {set{ UP_UITextField_set_adjustsFontSizeToFitWidth(_uuid, value); }}
+public virtual bool allowsEditingTextAttributes {set{ UP_UITextField_set_allowsEditingTextAttributes(_uuid, value); }}
+public virtual UIImage background {set{ UP_UITextField_set_background(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual UITextBorderStyle borderStyle {set{ UP_UITextField_set_borderStyle(_uuid, (int)value); }}
+public virtual UITextFieldViewMode clearButtonMode {set{ UP_UITextField_set_clearButtonMode(_uuid, (int)value); }}
+public virtual bool clearsOnBeginEditing {set{ UP_UITextField_set_clearsOnBeginEditing(_uuid, value); }}
+public virtual bool clearsOnInsertion {set{ UP_UITextField_set_clearsOnInsertion(_uuid, value); }}
+public virtual UITextFieldDelegate Delegate {set{ UP_UITextField_set_delegate(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual UIImage disabledBackground {set{ UP_UITextField_set_disabledBackground(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual bool editing {get { return UP_UITextField_get_editing(_uuid); }}
+public virtual UIFont font {set{ UP_UITextField_set_font(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual UIView inputAccessoryView {set{ UP_UITextField_set_inputAccessoryView(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual UIView inputView {set{ UP_UITextField_set_inputView(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual UIView leftView {set{ UP_UITextField_set_leftView(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual UITextFieldViewMode leftViewMode {set{ UP_UITextField_set_leftViewMode(_uuid, (int)value); }}
+public virtual float minimumFontSize {set{ UP_UITextField_set_minimumFontSize(_uuid, value); }}
+public virtual string placeholder {set{ UP_UITextField_set_placeholder(_uuid, value); }}
+public virtual UIView rightView {set{ UP_UITextField_set_rightView(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual UITextFieldViewMode rightViewMode {set{ UP_UITextField_set_rightViewMode(_uuid, (int)value); }}
+public virtual string text {set{ UP_UITextField_set_text(_uuid, value); }}
+public virtual NSTextAlignment textAlignment {set{ UP_UITextField_set_textAlignment(_uuid, (int)value); }}
+public virtual UIColor textColor {set{ UP_UITextField_set_textColor(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual Dictionary<object, object> typingAttributes {set{ UP_UITextField_set_typingAttributes(_uuid, ConversionHelper.MonoToNative(value)); }}
+public virtual void DrawPlaceholderInRect (Rect rect){ UP_UITextField_drawPlaceholderInRect_(_uuid, rect._dataRepresentation()); }
+public virtual void DrawTextInRect (Rect rect){ UP_UITextField_drawTextInRect_(_uuid, rect._dataRepresentation()); }
         
         public static class AllInstances
         {
             #region Events handlers
         
             public static event EventHandler<NSNotificationEventArgs> TextDidBeginEditing  {
-                add{}
-                remove{}
+                add{ NSNotificationCenter.DefaultCenter.AddObserver(UITextFieldTextDidBeginEditingNotification, null, value); }
+                remove{ NSNotificationCenter.DefaultCenter.RemoveObserver(UITextFieldTextDidBeginEditingNotification, null, value); }
             }
         
             public static event EventHandler<NSNotificationEventArgs> TextDidChange  {
-                add{}
-                remove{}
+                add{ NSNotificationCenter.DefaultCenter.AddObserver(UITextFieldTextDidChangeNotification, null, value); }
+                remove{ NSNotificationCenter.DefaultCenter.RemoveObserver(UITextFieldTextDidChangeNotification, null, value); }
             }
         
             public static event EventHandler<NSNotificationEventArgs> TextDidEndEditing  {
-                add{}
-                remove{}
+                add{ NSNotificationCenter.DefaultCenter.AddObserver(UITextFieldTextDidEndEditingNotification, null, value); }
+                remove{ NSNotificationCenter.DefaultCenter.RemoveObserver(UITextFieldTextDidEndEditingNotification, null, value); }
             }
         
             #endregion Events handlers
@@ -228,6 +229,19 @@ public virtual void DrawTextInRect (Rect rect){}
         protected static extern string UP_UITextField_textRectForBounds_(string objUuid, string bounds);
         
         private _UITextFieldDelegate _Delegate;
+        private EventHandler<EventArgs> _didBeginEditing, _didEndEditing;
+
+        // the delegate that carries the handlers and events, made and handed to native on first use
+        private _UITextFieldDelegate _EnsureDelegate() {
+            if (_Delegate == null) {
+                _Delegate = new _UITextFieldDelegate();
+                UP_UITextField_set_delegate(_uuid, _Delegate.uuid);
+            }
+            return _Delegate;
+        }
+
+        internal void OnDidBeginEditing(object sender, EventArgs e) { if (_didBeginEditing != null) _didBeginEditing(sender, e); }
+        internal void OnDidEndEditing(object sender, EventArgs e) { if (_didEndEditing != null) _didEndEditing(sender, e); }
                         internal class _UITextFieldDelegate : UITextFieldDelegate
                         {
                             internal Func<UITextField, NSRange, string, bool> _ShouldChangeCharactersInHandler;

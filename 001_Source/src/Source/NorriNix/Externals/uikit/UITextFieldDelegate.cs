@@ -18,8 +18,8 @@ namespace TELREVIK.iOS.Native.UIKit {
                         if (this._textFieldShouldEndEditing__handler_ref != null) this._implementedMethods.Add("textFieldShouldEndEditing:");
                         if (this._textFieldShouldReturn__handler_ref != null) this._implementedMethods.Add("textFieldShouldReturn:");
                 }
-public UITextFieldDelegate(): base(){}
-protected UITextFieldDelegate(_IosBaseClass._NewHelper helper, string className): base(null){}
+public UITextFieldDelegate(): base(){ _ConstructorInterop(ClassName, null); _textFieldDidBeginEditing__handler = DidBeginEditing; _textFieldDidEndEditing__handler = DidEndEditing; _AddOptionals(); }
+protected UITextFieldDelegate(_IosBaseClass._NewHelper helper, string className): base(helper, className){ _textFieldDidBeginEditing__handler = DidBeginEditing; _textFieldDidEndEditing__handler = DidEndEditing; _AddOptionals(); }
 static UITextFieldDelegate(){}
 public virtual void DidBeginEditing (UITextField textField){}
 public virtual void DidEndEditing (UITextField textField){}
@@ -80,12 +80,12 @@ private Func<UITextField, bool> _textFieldShouldBeginEditing__handler_ref;
 private Func<UITextField, bool> _textFieldShouldClear__handler_ref;
 private Func<UITextField, bool> _textFieldShouldEndEditing__handler_ref;
 private Func<UITextField, bool> _textFieldShouldReturn__handler_ref;
-private Func<UITextField, NSRange, string, bool> _textField_shouldChangeCharactersInRange_replacementString__handler {set{}}
-private Action<UITextField> _textFieldDidBeginEditing__handler {set{}}
-private Action<UITextField> _textFieldDidEndEditing__handler {set{}}
-private Func<UITextField, bool> _textFieldShouldBeginEditing__handler {set{}}
-private Func<UITextField, bool> _textFieldShouldClear__handler {set{}}
-private Func<UITextField, bool> _textFieldShouldEndEditing__handler {set{}}
-private Func<UITextField, bool> _textFieldShouldReturn__handler {set{}}
+internal Func<UITextField, NSRange, string, bool> _textField_shouldChangeCharactersInRange_replacementString__handler {set{ _textField_shouldChangeCharactersInRange_replacementString__handler_ref = value; UP_UITextFieldDelegate_set__textField_shouldChangeCharactersInRange_replacementString__handler(_uuid, _HandlerId(value)); }}
+private Action<UITextField> _textFieldDidBeginEditing__handler {set{ _textFieldDidBeginEditing__handler_ref = value; UP_UITextFieldDelegate_set__textFieldDidBeginEditing__handler(_uuid, _HandlerId(value)); }}
+private Action<UITextField> _textFieldDidEndEditing__handler {set{ _textFieldDidEndEditing__handler_ref = value; UP_UITextFieldDelegate_set__textFieldDidEndEditing__handler(_uuid, _HandlerId(value)); }}
+internal Func<UITextField, bool> _textFieldShouldBeginEditing__handler {set{ _textFieldShouldBeginEditing__handler_ref = value; UP_UITextFieldDelegate_set__textFieldShouldBeginEditing__handler(_uuid, _HandlerId(value)); }}
+internal Func<UITextField, bool> _textFieldShouldClear__handler {set{ _textFieldShouldClear__handler_ref = value; UP_UITextFieldDelegate_set__textFieldShouldClear__handler(_uuid, _HandlerId(value)); }}
+internal Func<UITextField, bool> _textFieldShouldEndEditing__handler {set{ _textFieldShouldEndEditing__handler_ref = value; UP_UITextFieldDelegate_set__textFieldShouldEndEditing__handler(_uuid, _HandlerId(value)); }}
+internal Func<UITextField, bool> _textFieldShouldReturn__handler {set{ _textFieldShouldReturn__handler_ref = value; UP_UITextFieldDelegate_set__textFieldShouldReturn__handler(_uuid, _HandlerId(value)); }}
     }
 }

@@ -10,7 +10,7 @@ namespace TELREVIK.iOS.Native.UIKit {
     public class UIViewController : UIResponder
     {
         public UIViewController(_IosBaseClass._NewHelper helper) : base(helper){}
-public UIViewController(_IosBaseClass._NewHelper helper, string uuid) : base(helper){}
+public UIViewController(_IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid){}
 public UIViewController() : base((_IosBaseClass._NewHelper)null){}
 static UIViewController(){}
 public static bool ClassExists {get;}

@@ -196,6 +196,8 @@ namespace TELREVIK.iOS.Native.UIKit
             }
         }
 
+        public static UIDevice currentDevice { get { return RuntimeHelper.ObjectRef<UIDevice>(UP_UIDevice_currentDevice()); } }
+
         #endregion Public Class Properties
 
         #region Public Instance Properties

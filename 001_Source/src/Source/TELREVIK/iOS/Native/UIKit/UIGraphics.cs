@@ -18,6 +18,8 @@ namespace TELREVIK.iOS.Native.UIKit
         {
         }
 
+        private static string _FromSize(Size size) { return _IosBaseClass._FromSize(size); }
+
         /// <summary>
         /// Creates and prepares a bitmap-based graphics context with the specified options. 
         /// Starting with iOS 4.0, the size of your image is expected to be device-independent. 
@@ -39,6 +41,10 @@ namespace TELREVIK.iOS.Native.UIKit
         /// Removes the current bitmap-based graphics context from the top of the stack.
         /// </summary>
         /// <link>https://developer.apple.com/documentation/uikit/1623909-uigraphicsendimagecontext</link>
+        public static CGContext GetCurrentContext() { return RuntimeHelper.ObjectRef<CGContext>(UP_UIGraphics_UIGraphicsGetCurrentContext()); }
+
+        public static UIImage GetImageFromCurrentImageContext() { return RuntimeHelper.ObjectRef<UIImage>(UP_UIGraphics_UIGraphicsGetImageFromCurrentImageContext()); }
+
         public static void EndImageContext()
         {
             UP_UIGraphics_UIGraphicsEndImageContext();

@@ -237,6 +237,7 @@ namespace TELREVIK.iOS.Native.UIKit
         #endregion Public Instance Methods
 
         #region Private Fields
+        private const string _CLASS_NAME = "UIImage";
         #endregion Private Fields
 
         #region Private Props
