@@ -21,3 +21,5 @@ coreXT.SendMessage("OnApplicationPause", false);
 var center = NSNotificationCenter.DefaultCenter;
 center.AddObserver("GameSaved", null, (Action<NSNotification>)(n => Console.WriteLine("observer got " + n.Name + " with " + n.Object)));
 center.PostNotificationName("GameSaved", "slot 1");
+var field = new TELREVIK.iOS.Native.UIKit.UITextField(new Rect(0, 0, 200, 30)) { placeholder = "Name", shouldReturnHandler = f => true };
+Console.WriteLine("text field " + IosDevice.Get(field.Uuid, "placeholder") + " answers should-return: " + IosDevice.Callback(IosDevice.Get(IosDevice.Get(field.Uuid, "delegate"), "_textFieldShouldReturn__handler"), new { textField = field.Uuid }));
