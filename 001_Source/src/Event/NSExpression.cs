@@ -2,6 +2,8 @@ using TELREVIK.iOS.Native.Internals;
 
 namespace TELREVIK.iOS.Native.Foundation {
 	public class NSExpression : NSObject {
+		static readonly _ClassInfo _classInfo = new _ClassInfo("NSExpression");
+
 		[System.Runtime.InteropServices.DllImport("__Internal")]
 		protected static extern string UP_NSExpression_expressionForAggregate_(string subexpressions);
 

@@ -5,6 +5,8 @@ using TELREVIK.iOS.Native.Internals;
 
 namespace TELREVIK.iOS.Native.Foundation {
 	public class NSIndexSet : NSObject {
+		static readonly _ClassInfo _classInfo = new _ClassInfo("NSIndexSet");
+
 		[System.Runtime.InteropServices.DllImport("__Internal")]
 		protected static extern string UP_NSIndexSet_indexSet();
 

@@ -1,3 +1,5 @@
+using Newtonsoft.Json;
+
 namespace TELREVIK.iOS.Native.Foundation {
 	public struct NSRange {
 		public uint location;
@@ -5,6 +7,10 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public NSRange(uint location = 0, uint length = 0) {
 			this.location = location;
 			this.length = length;
+		}
+
+		public static string RangeToNewtonsoftJson(NSRange range) {
+			return JsonConvert.SerializeObject(range);
 		}
 	}
 }

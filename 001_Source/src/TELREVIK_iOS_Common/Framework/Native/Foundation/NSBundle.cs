@@ -116,11 +116,11 @@ namespace TELREVIK.iOS.Native.Foundation
 		
 		[DllImport ("__Internal")] protected static extern String UP_NSBundle_URLsForResourcesWithExtension_subdirectory_localization_ (String objUuid, String ext, String subpath, String localizationName);
 
-		public NSBundle(_IosBaseClass._NewHelper helper)
+		public NSBundle(_IosBaseClass._NewHelper helper) : base(helper)
 		{
 		}
 
-		public NSBundle(_IosBaseClass._NewHelper helper, string uuid)
+		public NSBundle(_IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid)
 		{
 		}
 
@@ -128,37 +128,39 @@ namespace TELREVIK.iOS.Native.Foundation
 		{
 		}
 
-		public NSBundle(string path)
+		public NSBundle(string path) : base(_newHelper)
 		{
+			_Init(ClassName, UP_NSBundle_alloc_initWithPath_(ClassName, path));
 		}
 
-		public NSBundle(NSURL url)
+		public NSBundle(NSURL url) : base(_newHelper)
 		{
+			_Init(ClassName, UP_NSBundle_alloc_initWithURL_(ClassName, (url == null) ? null : url.Uuid));
 		}
 
 		public event EventHandler<NSNotificationEventArgs> DidLoad
 		{
-			add {}
-			remove {}
+			add { NSNotificationCenter.DefaultCenter.AddObserver(NSBundleDidLoadNotification, this, value); }
+			remove { NSNotificationCenter.DefaultCenter.RemoveObserver(NSBundleDidLoadNotification, this, value); }
 		}
 
 		public event EventHandler<NSNotificationEventArgs> AllNotifications
 		{
-			add {}
-			remove {}
+			add { DidLoad += value; }
+			remove { DidLoad -= value; }
 		}
 
 		public static bool ClassExists
 		{
-			get { return false; }
+			get { return ClassHelper._ClassExists("NSBundle"); }
 		}
 
 		public static class AllInstances
 		{
 			public static event EventHandler<NSNotificationEventArgs> DidLoad
 			{
-				add {}
-				remove {}
+				add { NSNotificationCenter.DefaultCenter.AddObserver(NSBundleDidLoadNotification, null, value); }
+				remove { NSNotificationCenter.DefaultCenter.RemoveObserver(NSBundleDidLoadNotification, null, value); }
 			}
 		}
 	}

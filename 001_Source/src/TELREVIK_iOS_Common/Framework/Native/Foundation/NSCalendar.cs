@@ -52,11 +52,11 @@ namespace TELREVIK.iOS.Native.Foundation
 		
 		[DllImport ("__Internal")] protected static extern String UP_NSCalendar_timeZone (String objUuid);
 
-		public NSCalendar(_IosBaseClass._NewHelper helper)
+		public NSCalendar(_IosBaseClass._NewHelper helper) : base(helper)
 		{
 		}
 
-		public NSCalendar(_IosBaseClass._NewHelper helper, string uuid)
+		public NSCalendar(_IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid)
 		{
 		}
 
@@ -64,29 +64,34 @@ namespace TELREVIK.iOS.Native.Foundation
 		{
 		}
 
-		public NSCalendar(string ident)
+		public NSCalendar(string ident) : base(_newHelper)
 		{
+			_Init(ClassName, UP_NSCalendar_alloc_initWithCalendarIdentifier_(ClassName, ident));
 		}
 
 		public static bool ClassExists
 		{
-			get { return false; }
+			get { return ClassHelper._ClassExists("NSCalendar"); }
 		}
 
 		public virtual void SetFirstWeekday(uint weekday)
 		{
+			UP_NSCalendar_setFirstWeekday_(Uuid, weekday);
 		}
 
 		public virtual void SetLocale(NSLocale locale)
 		{
+			UP_NSCalendar_setLocale_(Uuid, (locale == null) ? null : locale.Uuid);
 		}
 
 		public virtual void SetMinimumDaysInFirstWeek(uint mdw)
 		{
+			UP_NSCalendar_setMinimumDaysInFirstWeek_(Uuid, mdw);
 		}
 
 		public virtual void SetTimeZone(NSTimeZone tz)
 		{
+			UP_NSCalendar_setTimeZone_(Uuid, (tz == null) ? null : tz.Uuid);
 		}
 	}
 }

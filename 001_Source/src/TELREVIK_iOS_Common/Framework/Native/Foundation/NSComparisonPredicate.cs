@@ -30,11 +30,11 @@ namespace TELREVIK.iOS.Native.Foundation
 		
 		[DllImport ("__Internal")] protected static extern String UP_NSComparisonPredicate_predicateWithFormat_argumentArray_ (String predicateFormat, String arguments);
 
-		public NSComparisonPredicate(_IosBaseClass._NewHelper helper)
+		public NSComparisonPredicate(_IosBaseClass._NewHelper helper) : base(helper)
 		{
 		}
 
-		public NSComparisonPredicate(_IosBaseClass._NewHelper helper, string uuid)
+		public NSComparisonPredicate(_IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid)
 		{
 		}
 
@@ -42,13 +42,14 @@ namespace TELREVIK.iOS.Native.Foundation
 		{
 		}
 
-		public NSComparisonPredicate(NSExpression lhs, NSExpression rhs, NSComparisonPredicateModifier modifier, NSPredicateOperatorType type, NSComparisonPredicateOptions options)
+		public NSComparisonPredicate(NSExpression lhs, NSExpression rhs, NSComparisonPredicateModifier modifier, NSPredicateOperatorType type, NSComparisonPredicateOptions options) : base(_newHelper)
 		{
+			_Init(ClassName, UP_NSComparisonPredicate_alloc_initWithLeftExpression_rightExpression_modifier_type_options_(ClassName, (lhs == null) ? null : lhs.Uuid, (rhs == null) ? null : rhs.Uuid, (uint)modifier, (uint)type, (uint)options));
 		}
 
 		public static bool ClassExists
 		{
-			get { return false; }
+			get { return ClassHelper._ClassExists("NSComparisonPredicate"); }
 		}
 	}
 }

@@ -30,11 +30,11 @@ namespace TELREVIK.iOS.Native.Foundation
 		
 		[DllImport ("__Internal")] protected static extern String UP_NSCompoundPredicate_predicateWithFormat_argumentArray_ (String predicateFormat, String arguments);
 
-		public NSCompoundPredicate(_IosBaseClass._NewHelper helper)
+		public NSCompoundPredicate(_IosBaseClass._NewHelper helper) : base(helper)
 		{
 		}
 
-		public NSCompoundPredicate(_IosBaseClass._NewHelper helper, string uuid)
+		public NSCompoundPredicate(_IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid)
 		{
 		}
 
@@ -42,13 +42,14 @@ namespace TELREVIK.iOS.Native.Foundation
 		{
 		}
 
-		public NSCompoundPredicate(NSCompoundPredicateType type, object[] subpredicates)
+		public NSCompoundPredicate(NSCompoundPredicateType type, object[] subpredicates) : base(_newHelper)
 		{
+			_Init(ClassName, UP_NSCompoundPredicate_alloc_initWithType_subpredicates_(ClassName, (int)type, ConversionHelper.MonoToNative(Array.ConvertAll(subpredicates, ConversionHelper.MonoToNative))));
 		}
 
 		public static bool ClassExists
 		{
-			get { return false; }
+			get { return ClassHelper._ClassExists("NSCompoundPredicate"); }
 		}
 	}
 }

@@ -2,6 +2,8 @@ using TELREVIK.iOS.Native.Internals;
 
 namespace TELREVIK.iOS.Native.Foundation {
 	public class NSData : NSObject {
+		static readonly _ClassInfo _classInfo = new _ClassInfo("NSData");
+
 		[System.Runtime.InteropServices.DllImport("__Internal")]
 		protected static extern string UP_NSData_fromByteArray(byte[] data, int length);
 
