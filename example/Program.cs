@@ -21,3 +21,5 @@ coreXT.SendMessage("OnApplicationPause", false);
 var center = NSNotificationCenter.DefaultCenter;
 center.AddObserver("GameSaved", null, (Action<NSNotification>)(n => Console.WriteLine("observer got " + n.Name + " with " + n.Object)));
 center.PostNotificationName("GameSaved", "slot 1");
+new NSIndexSet(new NSRange(2, 3)).EnumerateIndexesUsingBlock((i, stop) => Console.WriteLine("index set block got index " + i));
+IosDevice.Callback(IosDevice.Last("UP_NSIndexSet_enumerateIndexesUsingBlock_")["block"], new { idx = 3, stop = false });
