@@ -46,7 +46,7 @@ namespace TELREVIK.iOS.Native.Internals {
           : (string)_NativeFunction(functionName).Invoke(null, args);
       }
 
-      public _NewHelper(string functionName, _AllocHolder holder) : this(functionName, holder._args) {
+      public _NewHelper(string functionName, _AllocHolder holder) : this(functionName, _AllocArgs(functionName, holder._args)) {
       }
     }
 

@@ -1,5 +1,5 @@
 namespace TELREVIK.iOS.Native.Foundation {
-	public struct NSRange {
+	public partial struct NSRange {
 		public uint location;
 		public uint length;
 		public NSRange(uint location = 0, uint length = 0) {
