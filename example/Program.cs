@@ -21,3 +21,5 @@ coreXT.SendMessage("OnApplicationPause", false);
 var center = NSNotificationCenter.DefaultCenter;
 center.AddObserver("GameSaved", null, (Action<NSNotification>)(n => Console.WriteLine("observer got " + n.Name + " with " + n.Object)));
 center.PostNotificationName("GameSaved", "slot 1");
+TELREVIK.iOS.Native.AudioToolbox.AudioServices.PlaySystemSound(TELREVIK.iOS.Native.AudioToolbox.AudioServices.kSystemSoundID_Vibrate);
+Console.WriteLine("vibrate sent: " + IosDevice.Last("UP_AudioServices_AudioServicesPlaySystemSound"));

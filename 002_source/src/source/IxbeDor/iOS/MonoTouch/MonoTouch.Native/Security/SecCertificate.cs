@@ -1,8 +1,6 @@
 using System.Runtime.InteropServices;
-using TELREVIK.iOS.Utils;
 using TELREVIK.iOS.Native.Foundation;
 using TELREVIK.iOS.Native.UIKit;
-using TELREVIK.Utils.BugFreeMethod;
 
 namespace TELREVIK.iOS.Native.Security {
 	public class SecCertificate : global::TELREVIK.iOS.Native.CoreFoundation.CFType {
