@@ -23,3 +23,5 @@ center.AddObserver("GameSaved", null, (Action<NSNotification>)(n => Console.Writ
 center.PostNotificationName("GameSaved", "slot 1");
 new NSIndexSet(new NSRange(2, 3)).EnumerateIndexesUsingBlock((i, stop) => Console.WriteLine("index set block got index " + i));
 IosDevice.Callback(IosDevice.Last("UP_NSIndexSet_enumerateIndexesUsingBlock_")["block"], new { idx = 3, stop = false });
+TELREVIK.iOS.Native.AudioToolbox.AudioServices.PlaySystemSound(TELREVIK.iOS.Native.AudioToolbox.AudioServices.kSystemSoundID_Vibrate);
+Console.WriteLine("vibrate sent: " + IosDevice.Last("UP_AudioServices_AudioServicesPlaySystemSound"));
