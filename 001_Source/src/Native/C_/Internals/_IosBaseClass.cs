@@ -35,8 +35,10 @@ namespace TELREVIK.iOS.Native.Internals {
       public _NewHelper() {
       }
 
+      // wraps what native handed back (none: no peer)
       public _NewHelper(string uuid) {
         _uuid = uuid;
+        _deferred = true;
       }
 
       // calls the named native function: "UP_X_new" makes a new X, "UP_X_alloc_init…" gets the holder's arguments
