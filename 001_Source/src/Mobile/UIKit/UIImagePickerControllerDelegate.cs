@@ -41,7 +41,7 @@ private Action<UIImagePickerController, Dictionary<object, object>> _imagePicker
 {
 	set {
 		_imagePickerController_didFinishPickingMediaWithInfo__handler_ref = value;
-		UP_UIImagePickerControllerDelegate_set__imagePickerController_didFinishPickingMediaWithInfo__handler(this._uuid, (value != null) ? this._uuid : null);
+		UP_UIImagePickerControllerDelegate_set__imagePickerController_didFinishPickingMediaWithInfo__handler(this._uuid, (value != null) ? _CallbackCache._Add(value, this._uuid) : null);
 	}
 }
 
@@ -52,7 +52,7 @@ private Action<UIImagePickerController> _imagePickerControllerDidCancel__handler
 {
 	set {
 		_imagePickerControllerDidCancel__handler_ref = value;
-		UP_UIImagePickerControllerDelegate_set__imagePickerControllerDidCancel__handler(this._uuid, (value != null) ? this._uuid : null);
+		UP_UIImagePickerControllerDelegate_set__imagePickerControllerDidCancel__handler(this._uuid, (value != null) ? _CallbackCache._Add(value, this._uuid) : null);
 	}
 }
 	

@@ -1,4 +1,4 @@
-using TELREVIK.iOS.Native.Core;
+using TELREVIK.Common;
 using TELREVIK.iOS.Native.Internals;
 using TELREVIK.Utils;
 using System;
@@ -84,7 +84,7 @@ namespace TELREVIK.iOS.Native.UIKit
     base(new _NewHelper(UP_UIAlertView_alloc_initWithTitle_message_delegate_cancelButtonTitle_otherButtonTitles_("UIAlertView", title, message, aDelegate != null ? aDelegate.uuid : null, cancelButtonTitle, otherButtonTitles))) {}
     
     public UIAlertView (Rect frame) :
-    base(new _NewHelper(UP_UIView_alloc_initWithFrame_("UIAlertView", frame))) {}
+    base(new _NewHelper(UP_UIView_alloc_initWithFrame_("UIAlertView", frame._dataRepresentation()))) {}
     #endregion
     
     #region Destructors
@@ -300,7 +300,17 @@ namespace TELREVIK.iOS.Native.UIKit
     #endregion
     
     #region Other
-    private UIAlertView._UIAlertViewDelegate _Delegate;
+    private UIAlertView._UIAlertViewDelegate _delegate;
+    // the events' delegate, made and handed to native when the first event is added
+    private UIAlertView._UIAlertViewDelegate _Delegate {
+      get {
+        if (_delegate == null) {
+          _delegate = new _UIAlertViewDelegate();
+          Delegate = _delegate;
+        }
+        return _delegate;
+      }
+    }
     #endregion
   } // /UIAlertView
 } // /TELREVIK.iOS.Native.UIKit

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace TELREVIK.Common {
   // values as the bridge takes them: numbers joined by '|', lists of items (uuids for native objects) by '|'
-  public static class _DataRepresentation {
+  public static partial class _DataRepresentation {
     public static string _dataRepresentation(this object[] values) {
       return values == null ? null : string.Join("|", values.Select(ConversionHelper.MonoToNative));
     }

@@ -12,7 +12,7 @@ namespace TELREVIK.iOS.Native.Internals {
 
     #endregion
 
-    public _IosBaseDelegate() : base(_newHelper) {
+    public _IosBaseDelegate() : this(_NewHelper.Instance, null) {
     }
 
     protected virtual void _InitImplementedMethods() {

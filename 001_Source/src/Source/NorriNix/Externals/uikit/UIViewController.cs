@@ -10,21 +10,22 @@ namespace TELREVIK.iOS.Native.UIKit {
     public class UIViewController : UIResponder
     {
         public UIViewController(_IosBaseClass._NewHelper helper) : base(helper){}
-public UIViewController(_IosBaseClass._NewHelper helper, string uuid) : base(helper){}
-public UIViewController() : base((_IosBaseClass._NewHelper)null){}
+public UIViewController(_IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid){}
+public UIViewController() : base((_IosBaseClass._NewHelper)null){ _CreatePeer(); }
 static UIViewController(){}
-public static bool ClassExists {get;}
-public virtual object[] childViewControllers {get;}
-public virtual UINavigationController navigationController {get;}
-public virtual UIViewController parentViewController {get;}
-public virtual UIViewController presentedViewController {get;}
-public virtual UIViewController presentingViewController {get;}
-public virtual string title {set{}}
-public virtual UIView view {set{}}
-public virtual void AddChildViewController (UIViewController childController){}
-public virtual void DismissViewController (bool flag, Action completion){}
-public virtual void PresentViewController (UIViewController viewControllerToPresent, bool flag, Action completion){}
-public virtual void RemoveFromParentViewController (){}
+public static bool ClassExists {get { return _ClassExists("UIViewController"); }}
+public virtual object[] childViewControllers {get { return _ObjectsOfList(UP_UIViewController_get_childViewControllers(_uuid), typeof(UIViewController)); }}
+public virtual UINavigationController navigationController {get { return _ObjectCache._Lookup<UINavigationController>(UP_UIViewController_get_navigationController(_uuid)); }}
+public virtual UIViewController parentViewController {get { return _ObjectCache._Lookup<UIViewController>(UP_UIViewController_get_parentViewController(_uuid)); }}
+public virtual UIViewController presentedViewController {get { return _ObjectCache._Lookup<UIViewController>(UP_UIViewController_get_presentedViewController(_uuid)); }}
+public virtual UIViewController presentingViewController {get { return _ObjectCache._Lookup<UIViewController>(UP_UIViewController_get_presentingViewController(_uuid)); }}
+public virtual string title {set{ UP_UIViewController_set_title(_uuid, value); }}
+public virtual UIView view {set{ UP_UIViewController_set_view(_uuid, value._uuid); }}
+public virtual void AddChildViewController (UIViewController childController){ UP_UIViewController_addChildViewController_(_uuid, childController._uuid); }
+public virtual void DismissViewController (bool flag, Action completion){ UP_UIViewController_dismissViewControllerAnimated_completion_(_uuid, flag, completion == null ? null : _CallbackCache._Add(completion, _uuid, true)); }
+public virtual void DismissModalViewControllerAnimated (bool animated){ DismissViewController(animated, null); }
+public virtual void PresentViewController (UIViewController viewControllerToPresent, bool flag, Action completion){ UP_UIViewController_presentViewController_animated_completion_(_uuid, viewControllerToPresent._uuid, flag, completion == null ? null : _CallbackCache._Add(completion, _uuid, true)); }
+public virtual void RemoveFromParentViewController (){ UP_UIViewController_removeFromParentViewController(_uuid); }
         #region Properties
         
         [DllImport("__Internal")]

@@ -1,0 +1,20 @@
+using System;
+
+namespace TELREVIK.iOS.Native.Internals {
+  public partial class _IosBaseClass {
+
+    // runs a selector of a native object on the main thread, through the bridge function its class declares
+    protected static void UP_NSObject_performMainThreadSelector_waitUntilDone(string objUuid, string selector, bool waitUntilDone, params object[] args) {
+      var function = _NativeFunction("UP_" + _ObjectCache._Known(objUuid).ClassName + "_" + selector.Replace(':', '_'));
+      var call = new object[args.Length + 1];
+      call[0] = objUuid;
+      args.CopyTo(call, 1);
+      IosHelper.callOnMainThread(() => function.Invoke(null, call));
+    }
+
+    // the wrappers of a list of uuids native hands back
+    protected static object[] _ObjectsOfList(string list, Type type) {
+      return string.IsNullOrEmpty(list) ? new object[0] : Array.ConvertAll(list.Split(_DELIMITER_LIST), uuid => (object)_ObjectCache._Lookup(uuid, type));
+    }
+  }
+}
