@@ -21,3 +21,5 @@ coreXT.SendMessage("OnApplicationPause", false);
 var center = NSNotificationCenter.DefaultCenter;
 center.AddObserver("GameSaved", null, (Action<NSNotification>)(n => Console.WriteLine("observer got " + n.Name + " with " + n.Object)));
 center.PostNotificationName("GameSaved", "slot 1");
+var alert = new TELREVIK.iOS.Native.UIKit.UIAlertView("Quit?", "Progress is lost", null, "Cancel", "Quit"); alert.ClickedButtonAtIndex += (s, e) => Console.WriteLine("alert: the player tapped button " + e.ButtonIndex);
+IosDevice.Callback(System.Linq.Enumerable.Last(IosDevice.CallsTo("UP_ProtocolBase_add_optionals"), c => c["optionalsJson"].Contains("clickedButtonAtIndex"))["optionalsJson"].Split('"')[3], new { alertView = alert.Uuid, buttonIndex = 1 });
