@@ -27,3 +27,5 @@ TELREVIK.iOS.Native.AudioToolbox.AudioServices.PlaySystemSound(TELREVIK.iOS.Nati
 Console.WriteLine("vibrate sent: " + IosDevice.Last("UP_AudioServices_AudioServicesPlaySystemSound"));
 var field = new TELREVIK.iOS.Native.UIKit.UITextField(new Rect(0, 0, 200, 30)) { placeholder = "Name", shouldReturnHandler = f => true };
 Console.WriteLine("text field " + IosDevice.Get(field.Uuid, "placeholder") + " answers should-return: " + IosDevice.Callback(IosDevice.Get(IosDevice.Get(field.Uuid, "delegate"), "_textFieldShouldReturn__handler"), new { textField = field.Uuid }));
+var alert = new TELREVIK.iOS.Native.UIKit.UIAlertView("Quit?", "Progress is lost", null, "Cancel", "Quit"); alert.ClickedButtonAtIndex += (s, e) => Console.WriteLine("alert: the player tapped button " + e.ButtonIndex);
+IosDevice.Callback(System.Linq.Enumerable.Last(IosDevice.CallsTo("UP_ProtocolBase_add_optionals"), c => c["optionalsJson"].Contains("clickedButtonAtIndex"))["optionalsJson"].Split('"')[3], new { alertView = alert.Uuid, buttonIndex = 1 });

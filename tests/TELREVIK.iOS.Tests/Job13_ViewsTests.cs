@@ -31,7 +31,7 @@ namespace TELREVIK.iOS.Tests
 			Assert.Equal("0|0|10|5", IosDevice.Get(label.Uuid, "frame"));
 			Assert.Equal("UIImage", IosDevice.Object(IosDevice.Get(image.Uuid, "image")).ClassName);
 			Assert.Equal("2", IosDevice.Get(spinner.Uuid, "activityIndicatorStyle"));
-			Assert.Equal("startAnimating", IosDevice.Last("UP_NSObject_performMainThreadSelector_waitUntilDone")["selector"]);
+			Assert.Equal(spinner.Uuid, IosDevice.Last("UP_UIActivityIndicatorView_startAnimating")["objUuid"]);
 			Assert.Equal("UIDatePicker", IosDevice.Object(picker.Uuid).ClassName);
 			Assert.Equal("1", IosDevice.Get(picker.Uuid, "datePickerMode"));
 			Assert.Equal("86400", IosDevice.Get(picker.Uuid, "date"));

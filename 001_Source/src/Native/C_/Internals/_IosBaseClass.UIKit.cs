@@ -9,8 +9,6 @@ namespace TELREVIK.iOS.Native.Internals {
     [DllImport("__Internal", EntryPoint="UP_NSObject_get_")]
     protected static extern string UP_NSObject_get_(string objUuid, string key);
 
-    [DllImport("__Internal", EntryPoint="UP_NSObject_performMainThreadSelector_waitUntilDone")]
-    protected static extern void UP_NSObject_performMainThreadSelector_waitUntilDone(string objUuid, string selector, bool waitUntilDone);
 
     // a date as native takes it: seconds since 1970 (UTC)
     protected static double _FromDateTime(DateTime date) {

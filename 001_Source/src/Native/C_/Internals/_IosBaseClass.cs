@@ -108,9 +108,9 @@ namespace TELREVIK.iOS.Native.Internals {
         _ObjectCache._Add(uuid, this);
     }
 
-    // the iOS class of a wrapper: its own, or for a C# subclass the nearest TELREVIK one
+    // the iOS class of a wrapper: its own, or for a game's subclass the nearest one of this library
     internal static string _NativeClassName(Type type) {
-      while (type.BaseType != null && type.BaseType != typeof(object) && !type.Namespace.StartsWith("TELREVIK"))
+      while (type.BaseType != null && type.Assembly != typeof(_IosBaseClass).Assembly)
         type = type.BaseType;
       return type.Name.TrimStart('_');
     }

@@ -16,10 +16,6 @@ namespace TELREVIK.iOS.Native.Internals {
 
     protected _ImplementedMethods _implementedMethods = new _ImplementedMethods();
 
-    protected _IosBaseDelegate(_NewHelper helper, string className) : base(_newHelper) {
-      _ConstructorInterop(className ?? ClassName, helper == null ? null : helper._uuid);
-    }
-
     // tells native which optional methods are implemented
     protected internal void _AddOptionals() {
       _implementedMethods.Clear();

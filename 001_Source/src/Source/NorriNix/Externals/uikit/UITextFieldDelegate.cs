@@ -18,7 +18,7 @@ namespace TELREVIK.iOS.Native.UIKit {
                         if (this._textFieldShouldEndEditing__handler_ref != null) this._implementedMethods.Add("textFieldShouldEndEditing:");
                         if (this._textFieldShouldReturn__handler_ref != null) this._implementedMethods.Add("textFieldShouldReturn:");
                 }
-public UITextFieldDelegate(): base(){ _ConstructorInterop(ClassName, null); _textFieldDidBeginEditing__handler = DidBeginEditing; _textFieldDidEndEditing__handler = DidEndEditing; _AddOptionals(); }
+public UITextFieldDelegate(): base(){ _textFieldDidBeginEditing__handler = DidBeginEditing; _textFieldDidEndEditing__handler = DidEndEditing; _AddOptionals(); }
 protected UITextFieldDelegate(_IosBaseClass._NewHelper helper, string className): base(helper, className){ _textFieldDidBeginEditing__handler = DidBeginEditing; _textFieldDidEndEditing__handler = DidEndEditing; _AddOptionals(); }
 static UITextFieldDelegate(){}
 public virtual void DidBeginEditing (UITextField textField){}
