@@ -17,7 +17,8 @@ namespace TELREVIK.iOS.Native.Internals {
     protected _ImplementedMethods _implementedMethods = new _ImplementedMethods();
 
     protected _IosBaseDelegate(_NewHelper helper, string className) : base(_newHelper) {
-      _ConstructorInterop(className ?? ClassName, helper == null ? null : helper._uuid);
+      if (helper == null || !helper._deferred || helper._uuid != null)
+        _ConstructorInterop(className ?? ClassName, helper == null ? null : helper._uuid);
     }
 
     // tells native which optional methods are implemented

@@ -159,6 +159,7 @@ namespace TELREVIK.iOS.Native.UIKit
 				this._ConstructorInterop(this.ClassName, null);
 			});
 			this._RegisterUnityObject();
+			this._InitDelegates();
 		}
 
 		public UIPickerView(Rect frame) : base(_IosBaseClass._NewHelper.defaultHelper)
@@ -168,6 +169,7 @@ namespace TELREVIK.iOS.Native.UIKit
 				this._ConstructorInterop(this.ClassName, this._GetFrameArg(frame));
 			});
 			this._RegisterUnityObject();
+			this._InitDelegates();
 		}
 
 		public virtual void ReloadAllComponents()
@@ -309,19 +311,19 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		internal partial class _UIPickerViewDelegate : UIPickerViewDelegate
 		{
-			internal Func<UIPickerView, int, float> _RowHeightForComponentHandler;
+			internal Func<UIPickerView, int, float> _RowHeightForComponentHandler { set { this._pickerView_rowHeightForComponent__handler = value; } }
 
-			internal Func<UIPickerView, int, int, string> _TitleForRowHandler;
+			internal Func<UIPickerView, int, int, string> _TitleForRowHandler { set { this._pickerView_titleForRow_forComponent__handler = value; } }
 
-			internal Func<UIPickerView, int, int, UIView, UIView> _ViewForRowHandler;
+			internal Func<UIPickerView, int, int, UIView, UIView> _ViewForRowHandler { set { this._pickerView_viewForRow_forComponent_reusingView__handler = value; } }
 
-			internal Func<UIPickerView, int, float> _WidthForComponentHandler;
+			internal Func<UIPickerView, int, float> _WidthForComponentHandler { set { this._pickerView_widthForComponent__handler = value; } }
 
 			public override void DidSelectRow(UIPickerView pickerView, int row, int component)
 			{
 				if (this._DidSelectRow != null)
 				{
-					this._DidSelectRow(pickerView, new UIPickerView.DidSelectRowEventArgs(this, row, component));
+					this._DidSelectRow(pickerView, new UIPickerView.DidSelectRowEventArgs(pickerView, row, component));
 				}
 			}
 		}

@@ -18,12 +18,14 @@ namespace TELREVIK.iOS.Native.UIKit
 		private Func<UIPickerView, int> _numberOfComponentsInPickerView__handler {
 			set {
 				_numberOfComponentsInPickerView__handler_ref = value;
+				UP_UIPickerViewDataSource_set__numberOfComponentsInPickerView__handler(this.uuid, this._HandlerId(value));
 			}
 		}
 
 		private Func<UIPickerView, int, int> _pickerView_numberOfRowsInComponent__handler {
 			set {
 				_pickerView_numberOfRowsInComponent__handler_ref = value;
+				UP_UIPickerViewDataSource_set__pickerView_numberOfRowsInComponent__handler(this.uuid, this._HandlerId(value));
 			}
 		}
 		#endregion

@@ -27,30 +27,35 @@ namespace TELREVIK.iOS.Native.UIKit
 		private Action<UIPickerView, int, int> _pickerView_didSelectRow_inComponent__handler {
 			set {
 				_pickerView_didSelectRow_inComponent__handler_ref = value;
+				UP_UIPickerViewDelegate_set__pickerView_didSelectRow_inComponent__handler(this.uuid, this._HandlerId(value));
 			}
 		}
 
-		private Func<UIPickerView, int, float> _pickerView_rowHeightForComponent__handler {
+		protected Func<UIPickerView, int, float> _pickerView_rowHeightForComponent__handler {
 			set {
 				_pickerView_rowHeightForComponent__handler_ref = value;
+				UP_UIPickerViewDelegate_set__pickerView_rowHeightForComponent__handler(this.uuid, this._HandlerId(value));
 			}
 		}
 
-		private Func<UIPickerView, int, int, string> _pickerView_titleForRow_forComponent__handler {
+		protected Func<UIPickerView, int, int, string> _pickerView_titleForRow_forComponent__handler {
 			set {
 				_pickerView_titleForRow_forComponent__handler_ref = value;
+				UP_UIPickerViewDelegate_set__pickerView_titleForRow_forComponent__handler(this.uuid, this._HandlerId(value));
 			}
 		}
 
-		private Func<UIPickerView, int, int, UIView, UIView> _pickerView_viewForRow_forComponent_reusingView__handler {
+		protected Func<UIPickerView, int, int, UIView, UIView> _pickerView_viewForRow_forComponent_reusingView__handler {
 			set {
 				_pickerView_viewForRow_forComponent_reusingView__handler_ref = value;
+				UP_UIPickerViewDelegate_set__pickerView_viewForRow_forComponent_reusingView__handler(this.uuid, this._HandlerId(value));
 			}
 		}
 
-		private Func<UIPickerView, int, float> _pickerView_widthForComponent__handler {
+		protected Func<UIPickerView, int, float> _pickerView_widthForComponent__handler {
 			set {
 				_pickerView_widthForComponent__handler_ref = value;
+				UP_UIPickerViewDelegate_set__pickerView_widthForComponent__handler(this.uuid, this._HandlerId(value));
 			}
 		}
 		#endregion

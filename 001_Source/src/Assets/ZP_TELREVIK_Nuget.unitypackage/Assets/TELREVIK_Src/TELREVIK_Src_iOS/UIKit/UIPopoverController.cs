@@ -1,4 +1,5 @@
 using System;
+using TELREVIK.Common;
 using TELREVIK.iOS.Native.Foundation;
 using TELREVIK.iOS.Native.Internals;
 using TELREVIK.Utils;
@@ -91,7 +92,7 @@ namespace TELREVIK.iOS.Native.UIKit
 			set {
 				IosHelper.callOnMainThread(delegate
 				{
-					UIPopoverController.UP_UIPopoverController_set_passthroughViews(this.uuid, (value == null) ? null : value.ToString());
+					UIPopoverController.UP_UIPopoverController_set_passthroughViews(this.uuid, (value == null) ? null : value._dataRepresentation());
 				});
 			}
 		}
@@ -144,6 +145,7 @@ namespace TELREVIK.iOS.Native.UIKit
 				this._ConstructorInterop(this.ClassName, null);
 			});
 			this._RegisterUnityObject();
+			this.Delegate = new UIPopoverController._UIPopoverControllerDelegate();
 		}
 
 		public UIPopoverController(UIViewController viewController) : base(_IosBaseClass._NewHelper.defaultHelper)
@@ -153,6 +155,7 @@ namespace TELREVIK.iOS.Native.UIKit
 				this._ConstructorInterop(this.ClassName, UIPopoverController.UP_UIPopoverController_alloc_initWithContentViewController_(this.ClassName, viewController.uuid));
 			});
 			this._RegisterUnityObject();
+			this.Delegate = new UIPopoverController._UIPopoverControllerDelegate();
 		}
 		
 		public virtual void DismissPopover(bool animated)
@@ -315,7 +318,7 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		internal partial class _UIPopoverControllerDelegate : UIPopoverControllerDelegate
 		{
-			internal Func<UIPopoverController, bool> _ShouldDismissHandler;
+			internal Func<UIPopoverController, bool> _ShouldDismissHandler { set { this._popoverControllerShouldDismissPopover__handler = value; } }
 
 			public override void DidDismiss(UIPopoverController popoverController)
 			{

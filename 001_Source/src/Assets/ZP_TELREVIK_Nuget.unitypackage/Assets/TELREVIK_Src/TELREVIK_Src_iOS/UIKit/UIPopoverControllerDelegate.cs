@@ -18,12 +18,14 @@ namespace TELREVIK.iOS.Native.UIKit
 		private Action<UIPopoverController> _popoverControllerDidDismissPopover__handler {
 			set {
 				_popoverControllerDidDismissPopover__handler_ref = value;
+				UP_UIPopoverControllerDelegate_set__popoverControllerDidDismissPopover__handler(this.uuid, this._HandlerId(value));
 			}
 		}
 
-		private Func<UIPopoverController, bool> _popoverControllerShouldDismissPopover__handler {
+		protected Func<UIPopoverController, bool> _popoverControllerShouldDismissPopover__handler {
 			set {
 				_popoverControllerShouldDismissPopover__handler_ref = value;
+				UP_UIPopoverControllerDelegate_set__popoverControllerShouldDismissPopover__handler(this.uuid, this._HandlerId(value));
 			}
 		}
 		#endregion
