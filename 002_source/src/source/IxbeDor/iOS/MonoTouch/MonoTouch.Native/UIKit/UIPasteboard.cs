@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using TELREVIK.iOS.Utils;
+using TELREVIK.Common;
+using TELREVIK.iOS.Native;
 using TELREVIK.iOS.Native.Foundation;
-using TELREVIK.Utils.BugFreeMethod;
 
 namespace TELREVIK.iOS.Native.UIKit {
 	public class UIPasteboard : global::TELREVIK.iOS.Native.Foundation.NSObject {
@@ -88,73 +88,73 @@ namespace TELREVIK.iOS.Native.UIKit {
 		protected static extern string UP_UIPasteboard_valuesForPasteboardType_inItemSet_(string objUuid, string pasteboardType, string itemSet);
 		public static class AllInstances {
 			public static event EventHandler<NSNotificationEventArgs> Changed {
-				add {}
-				remove {}
+				add { NSNotificationCenter.DefaultCenter.AddObserver(UIPasteboardChangedNotification, null, value); }
+				remove { NSNotificationCenter.DefaultCenter.RemoveObserver(UIPasteboardChangedNotification, null, value); }
 			}
 			public static event EventHandler<NSNotificationEventArgs> Removed {
-				add {}
-				remove {}
+				add { NSNotificationCenter.DefaultCenter.AddObserver(UIPasteboardRemovedNotification, null, value); }
+				remove { NSNotificationCenter.DefaultCenter.RemoveObserver(UIPasteboardRemovedNotification, null, value); }
 			}
 		}
 		static UIPasteboard() {
 		}
 		public event EventHandler<NSNotificationEventArgs> Changed {
-			add {}
-			remove {}
+			add { NSNotificationCenter.DefaultCenter.AddObserver(UIPasteboardChangedNotification, this, value); }
+			remove { NSNotificationCenter.DefaultCenter.RemoveObserver(UIPasteboardChangedNotification, this, value); }
 		}
 		public event EventHandler<NSNotificationEventArgs> Removed {
-			add {}
-			remove {}
+			add { NSNotificationCenter.DefaultCenter.AddObserver(UIPasteboardRemovedNotification, this, value); }
+			remove { NSNotificationCenter.DefaultCenter.RemoveObserver(UIPasteboardRemovedNotification, this, value); }
 		}
 		public event EventHandler<NSNotificationEventArgs> AllNotifications {
-			add {}
-			remove {}
+			add { Changed += value; Removed += value; }
+			remove { Changed -= value; Removed -= value; }
 		}
 		public static bool ClassExists {
-			get;
+			get { return _ClassExists("UIPasteboard"); }
 		}
-		public static void  RemovePasteboard(string pasteboardName) {}
+		public static void  RemovePasteboard(string pasteboardName) { UP_UIPasteboard_removePasteboardWithName_(pasteboardName); }
 		public virtual int changeCount {
-			get;
+			get { return UP_UIPasteboard_get_changeCount(uuid); }
 		}
 		public virtual UIColor color {
-			set {}
+			set { UP_UIPasteboard_set_color(uuid, (value == null) ? null : value.uuid); }
 		}
 		public virtual object[] colors {
-			set {}
+			set { UP_UIPasteboard_set_colors(uuid, value._dataRepresentation()); }
 		}
 		public virtual UIImage image {
-			set {}
+			set { UP_UIPasteboard_set_image(uuid, (value == null) ? null : value.uuid); }
 		}
 		public virtual object[] images {
-			set {}
+			set { UP_UIPasteboard_set_images(uuid, value._dataRepresentation()); }
 		}
 		public virtual object[] items {
-			set {}
+			set { UP_UIPasteboard_set_items(uuid, value._dataRepresentation()); }
 		}
 		public virtual string name {
-			get;
+			get { return UP_UIPasteboard_get_name(uuid); }
 		}
 		public virtual int numberOfItems {
-			get;
+			get { return UP_UIPasteboard_get_numberOfItems(uuid); }
 		}
 		public virtual bool persistent {
-			set {}
+			set { UP_UIPasteboard_set_persistent(uuid, value); }
 		}
 		public virtual string String {
-			set {}
+			set { UP_UIPasteboard_set_string(uuid, value); }
 		}
 		public virtual object[] strings {
-			set {}
+			set { UP_UIPasteboard_set_strings(uuid, value._dataRepresentation()); }
 		}
 		public virtual TELREVIK.iOS.Native.Foundation.NSURL URL {
-			set {}
+			set { UP_UIPasteboard_set_URL(uuid, (value == null) ? null : value.uuid); }
 		}
 		public virtual object[] URLs {
-			set {}
+			set { UP_UIPasteboard_set_URLs(uuid, value._dataRepresentation()); }
 		}
-		public virtual void  AddItems(object[] items) {}
-		public virtual void  SetData(TELREVIK.iOS.Native.Foundation.NSData data, string pasteboardType) {}
-		public virtual void  SetValue(object value, string pasteboardType) {}
+		public virtual void  AddItems(object[] items) { UP_UIPasteboard_addItems_(uuid, items._dataRepresentation()); }
+		public virtual void  SetData(TELREVIK.iOS.Native.Foundation.NSData data, string pasteboardType) { UP_UIPasteboard_setData_forPasteboardType_(uuid, (data == null) ? null : data.uuid, pasteboardType); }
+		public virtual void  SetValue(object value, string pasteboardType) { UP_UIPasteboard_setValue_forPasteboardType_(uuid, ConversionHelper.MonoToNative(value), pasteboardType); }
 	}
 }
