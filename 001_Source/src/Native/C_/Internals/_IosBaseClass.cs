@@ -122,8 +122,10 @@ namespace TELREVIK.iOS.Native.Internals {
 
     public string ClassName { get { return _NativeClassName(GetType()); } }
 
-    // creates the peer: a new object of the class, or the one an alloc call already made
+    // creates the peer: a new object of the class (unless the base already made it), or the one an alloc call made
     protected void _ConstructorInterop(string className, string uuid) {
+      if (uuid == null && _uuid != null)
+        return;
       _Init(className, uuid ?? UP_NSObject_alloc_init(className));
     }
 

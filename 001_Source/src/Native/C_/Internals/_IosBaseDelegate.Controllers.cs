@@ -11,9 +11,12 @@ namespace TELREVIK.iOS.Native.Internals {
     public _IosBaseDelegate(string className) : this(_NewHelper.Instance, className) {
     }
 
-    // creates the peer of the delegate's class (or wraps the helper's uuid) and joins the implemented methods to it
+    // creates the peer of the delegate's class (or wraps the helper's uuid) and joins the implemented methods to it;
+    // a deferring helper leaves both to the constructor's body
     protected _IosBaseDelegate(_NewHelper helper, string className) : base(_newHelper) {
       _class = className;
+      if (helper != null && helper._deferred && helper._uuid == null)
+        return;
       _ConstructorInterop(className ?? ClassName, helper == null ? null : helper._uuid);
       _InitImplementedMethods();
     }
