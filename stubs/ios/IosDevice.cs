@@ -23,7 +23,8 @@ namespace TELREVIK.Stubs.iOS
 		{
 			public string Name;
 			public string[] Names, Values;
-			public string this[string parameter] => Values[Array.IndexOf(Names, parameter)];
+			// a by-reference argument (an NSError** and the like) the device may fill in
+			public string this[string parameter] { get => Values[Array.IndexOf(Names, parameter)]; set => Values[Array.IndexOf(Names, parameter)] = value; }
 			public override string ToString() => Name + "(" + string.Join(", ", Values) + ")";
 		}
 
@@ -134,7 +135,11 @@ namespace TELREVIK.Stubs.iOS
 				call.Values[i] = Marshal.PtrToStringUTF8(Marshal.ReadIntPtr(valuesPtr, i * IntPtr.Size));
 			lock (_calls) _calls.Add(call);
 			var returnType = Marshal.PtrToStringUTF8(returnTypePtr);
+			var given = (string[])call.Values.Clone();
 			var answer = Answers.TryGetValue(call.Name, out var answerOf) ? answerOf(call) : Answer(call, returnType);
+			for (int i = 0; i < count; i++)
+				if (call.Values[i] != given[i])
+					Marshal.WriteIntPtr(valuesPtr, i * IntPtr.Size, Marshal.StringToCoTaskMemUTF8(call.Values[i]));
 			if (answer == null && returnType != "string" && returnType != "String" && returnType != "void")
 				answer = returnType == "bool" ? "false" : "0";
 			return answer == null ? IntPtr.Zero : Marshal.StringToCoTaskMemUTF8(answer);
@@ -181,6 +186,8 @@ namespace TELREVIK.Stubs.iOS
 				}
 				if (selector.StartsWith("get_"))
 					selector = selector.Substring(4);
+				if (rest.Length == 0 && obj != null && selector == "className" && !obj.Properties.ContainsKey(selector))
+					return obj.ClassName; // the class the device made the object as
 				return rest.Length == 0 && obj != null ? obj.Properties.GetValueOrDefault(selector) : null;
 			}
 			if (returnType != "string" && returnType != "String")
