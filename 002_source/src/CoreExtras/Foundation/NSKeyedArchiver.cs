@@ -7,6 +7,10 @@ namespace TELREVIK.iOS.Native.Foundation
     {
         protected override void _InitImplementedMethods()
         {
+            _archiver_didEncodeObject__handler = DidEncodeObject;
+            _archiver_willReplaceObject_withObject__handler = WillReplaceObject;
+            _archiverDidFinish__handler = DidFinish;
+            _archiverWillFinish__handler = WillFinish;
         }
         
         [DllImport ("__Internal")]

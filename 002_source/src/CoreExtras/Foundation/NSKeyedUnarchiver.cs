@@ -8,9 +8,9 @@ namespace TELREVIK.iOS.Native.Foundation
         public NSKeyedUnarchiver (Internals._IosBaseClass._NewHelper helper) : base (helper) {}
         public NSKeyedUnarchiver (Internals._IosBaseClass._NewHelper helper, string uuid) : base (helper, uuid) {}
         // Designated initializer: - init
-        public NSKeyedUnarchiver () {_uuid = UP_NSKeyedUnarchiver_alloc_initForReadingWithData_(_CLASS_NAME, SerializeProperty(null));}
+        public NSKeyedUnarchiver () : base (_newHelper) {_Init(_CLASS_NAME, UP_NSKeyedUnarchiver_alloc_initForReadingWithData_(_CLASS_NAME, SerializeProperty(null)));}
         // Initializer: - initForReadingWithData:
-        public NSKeyedUnarchiver (TELREVIK.iOS.Native.Foundation.NSData data) {_uuid = UP_NSKeyedUnarchiver_alloc_initForReadingWithData_(_CLASS_NAME, SerializeProperty(data));}
+        public NSKeyedUnarchiver (TELREVIK.iOS.Native.Foundation.NSData data) : base (_newHelper) {_Init(_CLASS_NAME, UP_NSKeyedUnarchiver_alloc_initForReadingWithData_(_CLASS_NAME, SerializeProperty(data)));}
         [DllImport ("__Internal")]
         protected static extern string UP_NSKeyedUnarchiver_unarchiveObjectWithData_(string data); // + (id)unarchiveObjectWithData:(NSData *)data;
         [DllImport ("__Internal")]
@@ -92,7 +92,7 @@ namespace TELREVIK.iOS.Native.Foundation
         protected static extern string UP_NSKeyedUnarchiver_alloc_initForReadingWithData_(string className, string data); // - (id)initForReadingWithData:(NSData *)data;
         #endregion
         #region ClassExists
-        public static bool ClassExists {get {return _ClassExists();}}
+        public static bool ClassExists {get {return _ClassExists("NSKeyedUnarchiver");}}
         #endregion
         #region SetDelegate
         [DllImport ("__Internal")]

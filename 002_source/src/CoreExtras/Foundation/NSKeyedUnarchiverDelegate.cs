@@ -7,6 +7,9 @@ namespace TELREVIK.iOS.Native.Foundation
     {
         protected override void _InitImplementedMethods()
         {
+            _unarchiver_willReplaceObject_withObject__handler = WillReplaceObject;
+            _unarchiverDidFinish__handler = DidFinish;
+            _unarchiverWillFinish__handler = WillFinish;
         }
         
         [DllImport ("__Internal")]

@@ -39,7 +39,7 @@ namespace TELREVIK.iOS.Native.Foundation
         protected static extern string UP_NSPropertyListSerialization_propertyListWithData_options_format_error_(string data, uint opt, int format, string error); // + (id)propertyListWithData:(NSData *)data options:(NSPropertyListReadOptions)opt format:(NSPropertyListFormat *)format error:(NSError **)error;
         #endregion
         #region ClassExists
-        public static bool ClassExists {get {return _ClassExists();}}
+        public static bool ClassExists {get {return _ClassExists("NSPropertyListSerialization");}}
         #endregion
     }
 }

@@ -102,7 +102,7 @@ namespace TELREVIK.iOS.Native.Foundation
         protected static extern bool UP_NSUbiquitousKeyValueStore_synchronize(string objUuid); // - (BOOL)synchronize;
         #endregion
         #region ClassExists
-        public static bool ClassExists {get {return _ClassExists();}}
+        public static bool ClassExists {get {return _ClassExists("NSUbiquitousKeyValueStore");}}
         #endregion
         #region NotificationHandlers
         public static class AllInstances

@@ -228,7 +228,7 @@ namespace TELREVIK.iOS.Native.Foundation
         protected static extern string UP_NSUserDefaults_volatileDomainNames(string objUuid); // - (NSArray<NSString *> *)volatileDomainNames;
         #endregion
         #region ClassExists
-        public static bool ClassExists {get {return _ClassExists();}}
+        public static bool ClassExists {get {return _ClassExists("NSUserDefaults");}}
         #endregion
         #region NotificationHandlers
         public static class AllInstances

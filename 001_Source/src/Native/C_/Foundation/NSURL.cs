@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 
-using TELREVIK.Android.Reflection;
 using TELREVIK.iOS.Native.Internals;
 using TELREVIK.iOS.Native.Foundation;
 

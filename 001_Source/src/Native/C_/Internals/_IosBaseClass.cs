@@ -78,7 +78,7 @@ namespace TELREVIK.iOS.Native.Internals {
     }
 
     internal string _className;
-    protected string _uuid;
+    protected internal string _uuid;
 
     public _IosBaseClass(_NewHelper helper) {
       if (helper != null && helper._uuid != null)

@@ -13,6 +13,7 @@ namespace TELREVIK.iOS.Native.Internals {
     #endregion
 
     public _IosBaseDelegate() : base(_newHelper) {
+      _ConstructorInterop(ClassName, null); _InitImplementedMethods();
     }
 
     protected virtual void _InitImplementedMethods() {

@@ -1,6 +1,4 @@
 using System;
-using TELREVIK.iOS.Utils;
-using TELREVIK.Utils.BugFreeMethod;
 
 namespace TELREVIK.iOS.Native.Foundation {
 	[Flags()]

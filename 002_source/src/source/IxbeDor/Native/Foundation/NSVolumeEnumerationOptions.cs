@@ -1,5 +1,3 @@
-using TELREVIK.iOS.Utils;
-using TELREVIK.Utils.BugFreeMethod;
 
 namespace TELREVIK.iOS.Native.Foundation {
 	public enum NSVolumeEnumerationOptions : uint {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using TELREVIK_iOS_Native_Internals;
 using TELREVIK.iOS.Native.Internals;
 
 namespace TELREVIK.iOS.Native.Foundation {
@@ -23,22 +22,22 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_attributesOfFileSystemForPath_error_")]
-		protected static extern string UP_NSFileManager_attributesOfFileSystemForPath_error_(String objUuid, String path, String error);
+		protected static extern string UP_NSFileManager_attributesOfFileSystemForPath_error_(String objUuid, String path, ref String error);
 		public virtual NSDictionary AttributesOfFileSystemForPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_attributesOfFileSystemForPath_error_(_uuid, path, error_uuid);
+				String _ptr = UP_NSFileManager_attributesOfFileSystemForPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return (_ptr == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_attributesOfItemAtPath_error_")]
-		protected static extern string UP_NSFileManager_attributesOfItemAtPath_error_(String objUuid, String path, String error);
+		protected static extern string UP_NSFileManager_attributesOfItemAtPath_error_(String objUuid, String path, ref String error);
 		public virtual NSDictionary AttributesOfItemAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_attributesOfItemAtPath_error_(_uuid, path, error_uuid);
+				String _ptr = UP_NSFileManager_attributesOfItemAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return (_ptr == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}
@@ -87,11 +86,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_contentsOfDirectoryAtPath_error_")]
-		protected static extern string UP_NSFileManager_contentsOfDirectoryAtPath_error_(String objUuid, String path, String error);
+		protected static extern string UP_NSFileManager_contentsOfDirectoryAtPath_error_(String objUuid, String path, ref String error);
 		public virtual NSArray ContentsOfDirectoryAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_contentsOfDirectoryAtPath_error_(_uuid, path, error_uuid);
+				String _ptr = UP_NSFileManager_contentsOfDirectoryAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}
@@ -99,33 +98,33 @@ namespace TELREVIK.iOS.Native.Foundation {
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_contentsOfDirectoryAtURL_includingPropertiesForKeys_options_error_")]
 		protected static extern string UP_NSFileManager_contentsOfDirectoryAtURL_includingPropertiesForKeys_options_error_(
-				String objUuid, String url, String keys, uint mask, String error);
+				String objUuid, String url, String keys, uint mask, ref String error);
 		public virtual NSArray ContentsOfDirectoryAtURL(NSURL url, NSArray keys, NSDirectoryEnumerationOptions mask, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_contentsOfDirectoryAtURL_includingPropertiesForKeys_options_error_(_uuid, url._uuid, keys._uuid, (uint)mask, error_uuid);
+				String _ptr = UP_NSFileManager_contentsOfDirectoryAtURL_includingPropertiesForKeys_options_error_(_uuid, url._uuid, keys._uuid, (uint)mask, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_copyItemAtPath_toPath_error_")]
-		protected static extern bool UP_NSFileManager_copyItemAtPath_toPath_error_(String objUuid, String srcPath, String dstPath, String error);
+		protected static extern bool UP_NSFileManager_copyItemAtPath_toPath_error_(String objUuid, String srcPath, String dstPath, ref String error);
 		public virtual bool CopyItemAtPath(String srcPath, String dstPath, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_copyItemAtPath_toPath_error_(_uuid, srcPath, dstPath, error_uuid);
+				bool _ptr = UP_NSFileManager_copyItemAtPath_toPath_error_(_uuid, srcPath, dstPath, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_copyItemAtURL_toURL_error_")]
-		protected static extern bool UP_NSFileManager_copyItemAtURL_toURL_error_(String objUuid, String srcURL, String dstURL, String error);
+		protected static extern bool UP_NSFileManager_copyItemAtURL_toURL_error_(String objUuid, String srcURL, String dstURL, ref String error);
 		public virtual bool CopyItemAt(NSURL srcURL, NSURL dstURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_copyItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_copyItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -141,11 +140,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_createDirectoryAtPath_withIntermediateDirectories_attributes_error_")]
 		protected static extern bool UP_NSFileManager_createDirectoryAtPath_withIntermediateDirectories_attributes_error_(
-				String objUuid, String path, bool createIntermediates, String attributes, String error);
+				String objUuid, String path, bool createIntermediates, String attributes, ref String error);
 		public virtual bool CreateDirectoryAtPath(String path, bool createIntermediates, NSDictionary attributes, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createDirectoryAtPath_withIntermediateDirectories_attributes_error_(_uuid, path, createIntermediates, attributes._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_createDirectoryAtPath_withIntermediateDirectories_attributes_error_(_uuid, path, createIntermediates, attributes._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -153,11 +152,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_createDirectoryAtURL_withIntermediateDirectories_attributes_error_")]
 		protected static extern bool UP_NSFileManager_createDirectoryAtURL_withIntermediateDirectories_attributes_error_(
-				String objUuid, String url, bool createIntermediates, String attributes, String error);
+				String objUuid, String url, bool createIntermediates, String attributes, ref String error);
 		public virtual bool CreateDirectoryAt(NSURL url, bool createIntermediates, NSDictionary attributes, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createDirectoryAtURL_withIntermediateDirectories_attributes_error_(_uuid, url._uuid, createIntermediates, attributes._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_createDirectoryAtURL_withIntermediateDirectories_attributes_error_(_uuid, url._uuid, createIntermediates, attributes._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -180,22 +179,22 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_createSymbolicLinkAtPath_withDestinationPath_error_")]
-		protected static extern bool UP_NSFileManager_createSymbolicLinkAtPath_withDestinationPath_error_(String objUuid, String path, String destPath, String error);
+		protected static extern bool UP_NSFileManager_createSymbolicLinkAtPath_withDestinationPath_error_(String objUuid, String path, String destPath, ref String error);
 		public virtual bool CreateSymbolicLinkAtPath(String path, String destPath, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createSymbolicLinkAtPath_withDestinationPath_error_(_uuid, path, destPath, error_uuid);
+				bool _ptr = UP_NSFileManager_createSymbolicLinkAtPath_withDestinationPath_error_(_uuid, path, destPath, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_createSymbolicLinkAtURL_withDestinationURL_error_")]
-		protected static extern bool UP_NSFileManager_createSymbolicLinkAtURL_withDestinationURL_error_(String objUuid, String url, String destURL, String error);
+		protected static extern bool UP_NSFileManager_createSymbolicLinkAtURL_withDestinationURL_error_(String objUuid, String url, String destURL, ref String error);
 		public virtual bool CreateSymbolicLinkAt(NSURL url, NSURL destURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createSymbolicLinkAtURL_withDestinationURL_error_(_uuid, url._uuid, destURL._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_createSymbolicLinkAtURL_withDestinationURL_error_(_uuid, url._uuid, destURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -223,11 +222,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_destinationOfSymbolicLinkAtPath_error_")]
-		protected static extern string UP_NSFileManager_destinationOfSymbolicLinkAtPath_error_(String objUuid, String path, String error);
+		protected static extern string UP_NSFileManager_destinationOfSymbolicLinkAtPath_error_(String objUuid, String path, ref String error);
 		public virtual String DestinationOfSymbolicLinkAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_destinationOfSymbolicLinkAtPath_error_(_uuid, path, error_uuid);
+				String _ptr = UP_NSFileManager_destinationOfSymbolicLinkAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -271,11 +270,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_evictUbiquitousItemAtURL_error_")]
-		protected static extern bool UP_NSFileManager_evictUbiquitousItemAtURL_error_(String objUuid, String url, String error);
+		protected static extern bool UP_NSFileManager_evictUbiquitousItemAtURL_error_(String objUuid, String url, ref String error);
 		public virtual bool EvictUbiquitousItemAt(NSURL url, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_evictUbiquitousItemAtURL_error_(_uuid, url._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_evictUbiquitousItemAtURL_error_(_uuid, url._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -348,22 +347,22 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_linkItemAtPath_toPath_error_")]
-		protected static extern bool UP_NSFileManager_linkItemAtPath_toPath_error_(String objUuid, String srcPath, String dstPath, String error);
+		protected static extern bool UP_NSFileManager_linkItemAtPath_toPath_error_(String objUuid, String srcPath, String dstPath, ref String error);
 		public virtual bool LinkItemAtPath(String srcPath, String dstPath, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_linkItemAtPath_toPath_error_(_uuid, srcPath, dstPath, error_uuid);
+				bool _ptr = UP_NSFileManager_linkItemAtPath_toPath_error_(_uuid, srcPath, dstPath, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_linkItemAtURL_toURL_error_")]
-		protected static extern bool UP_NSFileManager_linkItemAtURL_toURL_error_(String objUuid, String srcURL, String dstURL, String error);
+		protected static extern bool UP_NSFileManager_linkItemAtURL_toURL_error_(String objUuid, String srcURL, String dstURL, ref String error);
 		public virtual bool LinkItemAt(NSURL srcURL, NSURL dstURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_linkItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_linkItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -379,22 +378,22 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_moveItemAtPath_toPath_error_")]
-		protected static extern bool UP_NSFileManager_moveItemAtPath_toPath_error_(String objUuid, String srcPath, String dstPath, String error);
+		protected static extern bool UP_NSFileManager_moveItemAtPath_toPath_error_(String objUuid, String srcPath, String dstPath, ref String error);
 		public virtual bool MoveItemAtPath(String srcPath, String dstPath, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_moveItemAtPath_toPath_error_(_uuid, srcPath, dstPath, error_uuid);
+				bool _ptr = UP_NSFileManager_moveItemAtPath_toPath_error_(_uuid, srcPath, dstPath, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_moveItemAtURL_toURL_error_")]
-		protected static extern bool UP_NSFileManager_moveItemAtURL_toURL_error_(String objUuid, String srcURL, String dstURL, String error);
+		protected static extern bool UP_NSFileManager_moveItemAtURL_toURL_error_(String objUuid, String srcURL, String dstURL, ref String error);
 		public virtual bool MoveItemAt(NSURL srcURL, NSURL dstURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_moveItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_moveItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -410,22 +409,22 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_removeItemAtPath_error_")]
-		protected static extern bool UP_NSFileManager_removeItemAtPath_error_(String objUuid, String path, String error);
+		protected static extern bool UP_NSFileManager_removeItemAtPath_error_(String objUuid, String path, ref String error);
 		public virtual bool RemoveItemAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_removeItemAtPath_error_(_uuid, path, error_uuid);
+				bool _ptr = UP_NSFileManager_removeItemAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_removeItemAtURL_error_")]
-		protected static extern bool UP_NSFileManager_removeItemAtURL_error_(String objUuid, String URL, String error);
+		protected static extern bool UP_NSFileManager_removeItemAtURL_error_(String objUuid, String URL, ref String error);
 		public virtual bool RemoveItemAt(NSURL URL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_removeItemAtURL_error_(_uuid, URL._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_removeItemAtURL_error_(_uuid, URL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -433,13 +432,13 @@ namespace TELREVIK.iOS.Native.Foundation {
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_replaceItemAtURL_withItemAtURL_backupItemName_options_resultingItemURL_error_")]
 		protected static extern bool UP_NSFileManager_replaceItemAtURL_withItemAtURL_backupItemName_options_resultingItemURL_error_(
-				String objUuid, String originalItemURL, String newItemURL, String backupItemName, uint options, String resultingURL, String error);
+				String objUuid, String originalItemURL, String newItemURL, String backupItemName, uint options, ref String resultingURL, ref String error);
 		public virtual bool ReplaceItemAt(NSURL originalItemURL, NSURL newItemURL, String backupItemName, NSFileManagerItemReplacementOptions options, out NSURL resultingURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String resultingURL_uuid = null;
 				String error_uuid = null;
 				bool _ptr = UP_NSFileManager_replaceItemAtURL_withItemAtURL_backupItemName_options_resultingItemURL_error_(
-						_uuid, originalItemURL._uuid, newItemURL._uuid, backupItemName, (uint)options, resultingURL_uuid, error_uuid);
+						_uuid, originalItemURL._uuid, newItemURL._uuid, backupItemName, (uint)options, ref resultingURL_uuid, ref error_uuid);
 				resultingURL = (NSURL)_IosObjectTable.GetInstance()._LookupObject(resultingURL_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
@@ -447,11 +446,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_setAttributes_ofItemAtPath_error_")]
-		protected static extern bool UP_NSFileManager_setAttributes_ofItemAtPath_error_(String objUuid, String attributes, String path, String error);
+		protected static extern bool UP_NSFileManager_setAttributes_ofItemAtPath_error_(String objUuid, String attributes, String path, ref String error);
 		public virtual bool SetAttributes(NSDictionary attributes, String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_setAttributes_ofItemAtPath_error_(_uuid, attributes._uuid, path, error_uuid);
+				bool _ptr = UP_NSFileManager_setAttributes_ofItemAtPath_error_(_uuid, attributes._uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -483,22 +482,22 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_setUbiquitous_itemAtURL_destinationURL_error_")]
-		protected static extern bool UP_NSFileManager_setUbiquitous_itemAtURL_destinationURL_error_(String objUuid, bool flag, String url, String destinationURL, String error);
+		protected static extern bool UP_NSFileManager_setUbiquitous_itemAtURL_destinationURL_error_(String objUuid, bool flag, String url, String destinationURL, ref String error);
 		public virtual bool setUbiquitous(bool flag, NSURL url, NSURL destinationURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_setUbiquitous_itemAtURL_destinationURL_error_(_uuid, flag, url._uuid, destinationURL._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_setUbiquitous_itemAtURL_destinationURL_error_(_uuid, flag, url._uuid, destinationURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_startDownloadingUbiquitousItemAtURL_error_")]
-		protected static extern bool UP_NSFileManager_startDownloadingUbiquitousItemAtURL_error_(String objUuid, String url, String error);
+		protected static extern bool UP_NSFileManager_startDownloadingUbiquitousItemAtURL_error_(String objUuid, String url, ref String error);
 		public virtual bool startDownloadingUbiquitousItemAt(NSURL url, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_startDownloadingUbiquitousItemAtURL_error_(_uuid, url._uuid, error_uuid);
+				bool _ptr = UP_NSFileManager_startDownloadingUbiquitousItemAtURL_error_(_uuid, url._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -514,11 +513,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_subpathsOfDirectoryAtPath_error_")]
-		protected static extern string UP_NSFileManager_subpathsOfDirectoryAtPath_error_(String objUuid, String path, String error);
+		protected static extern string UP_NSFileManager_subpathsOfDirectoryAtPath_error_(String objUuid, String path, ref String error);
 		public virtual NSArray SubpathsOfDirectoryAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_subpathsOfDirectoryAtPath_error_(_uuid, path, error_uuid);
+				String _ptr = UP_NSFileManager_subpathsOfDirectoryAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}
@@ -537,11 +536,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_URLForDirectory_inDomain_appropriateForURL_create_error_")]
 		protected static extern string UP_NSFileManager_URLForDirectory_inDomain_appropriateForURL_create_error_(
-				String objUuid, uint directory, uint domain, String url, bool shouldCreate, String error);
+				String objUuid, uint directory, uint domain, String url, bool shouldCreate, ref String error);
 		public virtual NSURL URLForDirectory(NSSearchPathDirectory directory, NSSearchPathDomainMask domain, NSURL url, bool shouldCreate, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_URLForDirectory_inDomain_appropriateForURL_create_error_(_uuid, (uint)directory, (uint)domain, url._uuid, shouldCreate, error_uuid);
+				String _ptr = UP_NSFileManager_URLForDirectory_inDomain_appropriateForURL_create_error_(_uuid, (uint)directory, (uint)domain, url._uuid, shouldCreate, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return (_ptr == null)?null:(NSURL)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}

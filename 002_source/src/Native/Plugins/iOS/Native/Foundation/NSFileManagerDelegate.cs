@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using TELREVIK_iOS_Native_Internals;
 using TELREVIK.iOS.Native.Internals;
 
 namespace TELREVIK.iOS.Native.Foundation {
@@ -167,6 +166,39 @@ namespace TELREVIK.iOS.Native.Foundation {
 		}
 
 		protected override void _InitImplementedMethods() {
+			if (_Overrides("ShouldCopyItemAtPath")) _fileManager_shouldCopyItemAtPath_toPath__handler = ShouldCopyItemAtPath;
+			if (_Overrides("ShouldCopyItemAt")) _fileManager_shouldCopyItemAtURL_toURL__handler = ShouldCopyItemAt;
+			if (_Overrides("ShouldLinkItemAtPath")) _fileManager_shouldLinkItemAtPath_toPath__handler = ShouldLinkItemAtPath;
+			if (_Overrides("ShouldLinkItemAt")) _fileManager_shouldLinkItemAtURL_toURL__handler = ShouldLinkItemAt;
+			if (_Overrides("ShouldMoveItemAtPath")) _fileManager_shouldMoveItemAtPath_toPath__handler = ShouldMoveItemAtPath;
+			if (_Overrides("ShouldMoveItemAt")) _fileManager_shouldMoveItemAtURL_toURL__handler = ShouldMoveItemAt;
+			if (_Overrides("ShouldProceedAfterErrorCopyingItemAtPath")) _fileManager_shouldProceedAfterError_copyingItemAtPath_toPath__handler = ShouldProceedAfterErrorCopyingItemAtPath;
+			if (_Overrides("ShouldProceedAfterErrorCopyingItemAt")) _fileManager_shouldProceedAfterError_copyingItemAtURL_toURL__handler = ShouldProceedAfterErrorCopyingItemAt;
+			if (_Overrides("ShouldProceedAfterErrorLinkingItemAtPath")) _fileManager_shouldProceedAfterError_linkingItemAtPath_toPath__handler = ShouldProceedAfterErrorLinkingItemAtPath;
+			if (_Overrides("ShouldProceedAfterErrorLinkingItemAt")) _fileManager_shouldProceedAfterError_linkingItemAtURL_toURL__handler = ShouldProceedAfterErrorLinkingItemAt;
+			if (_Overrides("ShouldProceedAfterErrorMovingItemAtPath")) _fileManager_shouldProceedAfterError_movingItemAtPath_toPath__handler = ShouldProceedAfterErrorMovingItemAtPath;
+			if (_Overrides("ShouldProceedAfterErrorMovingItemAt")) _fileManager_shouldProceedAfterError_movingItemAtURL_toURL__handler = ShouldProceedAfterErrorMovingItemAt;
+			if (_Overrides("ShouldProceedAfterErrorRemovingItemAtPath")) _fileManager_shouldProceedAfterError_removingItemAtPath__handler = ShouldProceedAfterErrorRemovingItemAtPath;
+			if (_Overrides("ShouldProceedAfterErrorRemovingItemAt")) _fileManager_shouldProceedAfterError_removingItemAtURL__handler = ShouldProceedAfterErrorRemovingItemAt;
+			if (_Overrides("ShouldRemoveItemAtPath")) _fileManager_shouldRemoveItemAtPath__handler = ShouldRemoveItemAtPath;
+			if (_Overrides("ShouldRemoveItemAt")) _fileManager_shouldRemoveItemAtURL__handler = ShouldRemoveItemAt;
 		}
+
+		public virtual bool ShouldCopyItemAtPath(NSFileManager fileManager, string srcPath, string dstPath) { return true; }
+		public virtual bool ShouldCopyItemAt(NSFileManager fileManager, NSURL srcURL, NSURL dstURL) { return true; }
+		public virtual bool ShouldLinkItemAtPath(NSFileManager fileManager, string srcPath, string dstPath) { return true; }
+		public virtual bool ShouldLinkItemAt(NSFileManager fileManager, NSURL srcURL, NSURL dstURL) { return true; }
+		public virtual bool ShouldMoveItemAtPath(NSFileManager fileManager, string srcPath, string dstPath) { return true; }
+		public virtual bool ShouldMoveItemAt(NSFileManager fileManager, NSURL srcURL, NSURL dstURL) { return true; }
+		public virtual bool ShouldProceedAfterErrorCopyingItemAtPath(NSFileManager fileManager, NSError error, string srcPath, string dstPath) { return false; }
+		public virtual bool ShouldProceedAfterErrorCopyingItemAt(NSFileManager fileManager, NSError error, NSURL srcURL, NSURL dstURL) { return false; }
+		public virtual bool ShouldProceedAfterErrorLinkingItemAtPath(NSFileManager fileManager, NSError error, string srcPath, string dstPath) { return false; }
+		public virtual bool ShouldProceedAfterErrorLinkingItemAt(NSFileManager fileManager, NSError error, NSURL srcURL, NSURL dstURL) { return false; }
+		public virtual bool ShouldProceedAfterErrorMovingItemAtPath(NSFileManager fileManager, NSError error, string srcPath, string dstPath) { return false; }
+		public virtual bool ShouldProceedAfterErrorMovingItemAt(NSFileManager fileManager, NSError error, NSURL srcURL, NSURL dstURL) { return false; }
+		public virtual bool ShouldProceedAfterErrorRemovingItemAtPath(NSFileManager fileManager, NSError error, string path) { return false; }
+		public virtual bool ShouldProceedAfterErrorRemovingItemAt(NSFileManager fileManager, NSError error, NSURL URL) { return false; }
+		public virtual bool ShouldRemoveItemAtPath(NSFileManager fileManager, string path) { return true; }
+		public virtual bool ShouldRemoveItemAt(NSFileManager fileManager, NSURL URL) { return true; }
 	}
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using TELREVIK_iOS_Native_Internals;
 using TELREVIK.iOS.Native.Internals;
 
 namespace TELREVIK.iOS.Native.Foundation {
