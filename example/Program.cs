@@ -21,3 +21,5 @@ coreXT.SendMessage("OnApplicationPause", false);
 var center = NSNotificationCenter.DefaultCenter;
 center.AddObserver("GameSaved", null, (Action<NSNotification>)(n => Console.WriteLine("observer got " + n.Name + " with " + n.Object)));
 center.PostNotificationName("GameSaved", "slot 1");
+new NSUserDefaults().SetInteger(3, "level"); NSFileManager.defaultManager.CopyItemAtPath("/Documents/save1", "/Documents/save2", out var copyError);
+Console.WriteLine("storage: " + IosDevice.Last("UP_NSUserDefaults_setInteger_forKey_") + "; " + IosDevice.Last("UP_NSFileManager_copyItemAtPath_toPath_error_") + ", error: " + (copyError?.Uuid ?? "none"));
