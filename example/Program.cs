@@ -29,3 +29,5 @@ var field = new TELREVIK.iOS.Native.UIKit.UITextField(new Rect(0, 0, 200, 30)) {
 Console.WriteLine("text field " + IosDevice.Get(field.Uuid, "placeholder") + " answers should-return: " + IosDevice.Callback(IosDevice.Get(IosDevice.Get(field.Uuid, "delegate"), "_textFieldShouldReturn__handler"), new { textField = field.Uuid }));
 var alert = new TELREVIK.iOS.Native.UIKit.UIAlertView("Quit?", "Progress is lost", null, "Cancel", "Quit"); alert.ClickedButtonAtIndex += (s, e) => Console.WriteLine("alert: the player tapped button " + e.ButtonIndex);
 IosDevice.Callback(System.Linq.Enumerable.Last(IosDevice.CallsTo("UP_ProtocolBase_add_optionals"), c => c["optionalsJson"].Contains("clickedButtonAtIndex"))["optionalsJson"].Split('"')[3], new { alertView = alert.Uuid, buttonIndex = 1 });
+new NSUserDefaults().SetInteger(3, "level"); NSFileManager.defaultManager.CopyItemAtPath("/Documents/save1", "/Documents/save2", out var copyError);
+Console.WriteLine("storage: " + IosDevice.Last("UP_NSUserDefaults_setInteger_forKey_") + "; " + IosDevice.Last("UP_NSFileManager_copyItemAtPath_toPath_error_") + ", error: " + (copyError?.Uuid ?? "none"));
