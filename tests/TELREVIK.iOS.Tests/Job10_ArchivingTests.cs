@@ -27,6 +27,10 @@ namespace TELREVIK.iOS.Tests
 
 			IosDevice.Callback(IosDevice.Get(listener.Uuid, "_archiverDidFinish__handler"), new { archiver = archiver.Uuid });
 			Assert.Equal("finished " + archiver.Uuid, listener.Heard);
+
+			var data = IosDevice.Create("NSData");
+			IosDevice.Answers["UP_NSKeyedArchiver_archivedDataWithRootObject_"] = c => c["rootObject"] == archiver.Uuid ? data : null;
+			Assert.Equal(data, NSKeyedArchiver.ArchivedDataWithRootObject(archiver).Uuid);
 		}
 
 		[Fact]
