@@ -1,5 +1,3 @@
-using System.Globalization;
-
 namespace TELREVIK.Utils
 {
   // a width and a height, as CGSize; the bridge takes it as "width|height"
@@ -12,7 +10,7 @@ namespace TELREVIK.Utils
     public string _dataRepresentation { get { return ToString(); } }
 
     public override string ToString() {
-      return string.Format(CultureInfo.InvariantCulture, "{0}|{1}", width, height);
+      return TELREVIK.Common._DataRepresentation._Join(width, height);
     }
   }
 }

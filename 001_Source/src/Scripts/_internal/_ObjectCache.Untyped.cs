@@ -26,15 +26,7 @@ namespace TELREVIK.iOS.Native.Internals
   public partial class _Serializer
   {
     internal static Type _TypeOf(string className) {
-      if (className == null)
-        return null;
-      Type type;
-      lock (_typeMap)
-        if (_typeMap.TryGetValue(className, out type))
-          return type;
-      _Register(className);
-      lock (_typeMap)
-        return _typeMap.TryGetValue(className, out type) ? type : null;
+      return className == null ? null : _Register(className);
     }
   }
 }

@@ -20,12 +20,13 @@ namespace TELREVIK.iOS.Native.Internals
     [DllImport("__Internal")]
     extern static string UP_getClassHierarchy(string className);
 
-    // the wrapper type of a registered iOS class
-    internal static void _Register(string className) {
-      lock (_typeMap)
-        foreach (var type in typeof(_Serializer).Assembly.GetTypes())
-          if (type.Name == className && type.Namespace.StartsWith("TELREVIK.iOS.Native"))
-            _typeMap[className] = type;
+    // the wrapper type of an iOS class (null: none), looked up once
+    internal static Type _Register(string className) {
+      lock (_typeMap) {
+        if (!_typeMap.ContainsKey(className))
+          _typeMap[className] = Array.Find(typeof(_Serializer).Assembly.GetTypes(), type => type.Name == className && type.Namespace.StartsWith("TELREVIK.iOS.Native"));
+        return _typeMap[className];
+      }
     }
   }
 }

@@ -65,21 +65,10 @@ namespace TELREVIK.iOS.Native.Internals {
       return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
     }
 
-    // a C# result, as native takes it
+    // a C# result, as native takes it: a number in invariant form, the rest as ConversionHelper gives it
     public static string _ToNative(object result) {
-      if (result == null)
-        return null;
-      if (result is bool)
-        return (bool)result ? "true" : "false";
-      if (result is string)
-        return (string)result;
-      if (result is _IosBaseClass)
-        return ((_IosBaseClass)result).Uuid;
-      if (result is Enum)
-        return Convert.ToInt64(result).ToString(CultureInfo.InvariantCulture);
-      if (result is IConvertible)
-        return Convert.ToString(result, CultureInfo.InvariantCulture);
-      return JsonConvert.SerializeObject(result);
+      var number = result as IFormattable;
+      return number != null && !(result is Enum) ? number.ToString(null, CultureInfo.InvariantCulture) : ConversionHelper.MonoToNative(result);
     }
 
     static void _Log_CS(string str) {

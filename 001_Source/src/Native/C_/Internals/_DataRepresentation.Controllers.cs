@@ -1,13 +1,10 @@
-using System.Globalization;
-using System.Linq;
 using UnityEngine;
 
 namespace TELREVIK.Common {
   public static partial class _DataRepresentation {
     // a transform: its 16 values row by row
     public static string _dataRepresentation(this Matrix4x4 m) {
-      return string.Join("|", new[] { m.m00, m.m01, m.m02, m.m03, m.m10, m.m11, m.m12, m.m13, m.m20, m.m21, m.m22, m.m23, m.m30, m.m31, m.m32, m.m33 }
-        .Select(v => v.ToString(CultureInfo.InvariantCulture)));
+      return _Join(m.m00, m.m01, m.m02, m.m03, m.m10, m.m11, m.m12, m.m13, m.m20, m.m21, m.m22, m.m23, m.m30, m.m31, m.m32, m.m33);
     }
   }
 }

@@ -12,11 +12,15 @@ namespace TELREVIK.Common {
     }
 
     public static string _dataRepresentation(this Rect rect) {
-      return string.Format(CultureInfo.InvariantCulture, "{0}|{1}|{2}|{3}", rect.x, rect.y, rect.width, rect.height);
+      return _Join(rect.x, rect.y, rect.width, rect.height);
     }
 
     public static string _dataRepresentation(this Vector2 point) {
-      return string.Format(CultureInfo.InvariantCulture, "{0}|{1}", point.x, point.y);
+      return _Join(point.x, point.y);
+    }
+
+    internal static string _Join(params float[] values) {
+      return string.Join(_IosBaseClass._DELIMITER_LIST.ToString(), values.Select(v => v.ToString(CultureInfo.InvariantCulture)));
     }
   }
 }

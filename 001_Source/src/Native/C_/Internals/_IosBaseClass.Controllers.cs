@@ -1,5 +1,3 @@
-using System;
-
 namespace TELREVIK.iOS.Native.Internals {
   public partial class _IosBaseClass {
 
@@ -10,11 +8,6 @@ namespace TELREVIK.iOS.Native.Internals {
       call[0] = objUuid;
       args.CopyTo(call, 1);
       IosHelper.callOnMainThread(() => function.Invoke(null, call));
-    }
-
-    // the wrappers of a list of uuids native hands back
-    protected static object[] _ObjectsOfList(string list, Type type) {
-      return string.IsNullOrEmpty(list) ? new object[0] : Array.ConvertAll(list.Split(_DELIMITER_LIST), uuid => (object)_ObjectCache._Lookup(uuid, type));
     }
   }
 }

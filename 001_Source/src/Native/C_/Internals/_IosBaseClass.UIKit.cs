@@ -46,8 +46,7 @@ namespace TELREVIK.iOS.Native.Internals {
 
     // the peer of a wrapper whose base made none
     internal void _CreatePeer() {
-      if (_uuid == null)
-        _ConstructorInterop(ClassName, null);
+      _ConstructorInterop(ClassName, null);
     }
   }
 

@@ -83,10 +83,8 @@ namespace TELREVIK.iOS.Native.Internals {
     protected internal string _uuid;
 
     public _IosBaseClass(_NewHelper helper) {
-      if (helper != null && helper._uuid != null)
-        _Init(_NativeClassName(GetType()), helper._uuid);
-      else if (helper != null && !helper._deferred)
-        _Init(_NativeClassName(GetType()), UP_NSObject_alloc_init(_NativeClassName(GetType())));
+      if (helper != null && (helper._uuid != null || !helper._deferred))
+        _ConstructorInterop(ClassName, helper._uuid);
     }
 
     public _IosBaseClass(_NewHelper helper, string uuid) {

@@ -14,7 +14,7 @@ public UIViewController(_IosBaseClass._NewHelper helper, string uuid) : base(hel
 public UIViewController() : base((_IosBaseClass._NewHelper)null){ _CreatePeer(); }
 static UIViewController(){}
 public static bool ClassExists {get { return _ClassExists("UIViewController"); }}
-public virtual object[] childViewControllers {get { return _ObjectsOfList(UP_UIViewController_get_childViewControllers(_uuid), typeof(UIViewController)); }}
+public virtual object[] childViewControllers {get { return TELREVIK.iOS.Native.Core._CompoundTypeMarshaler<UIViewController>.PtrToArrayOfId(UP_UIViewController_get_childViewControllers(_uuid)); }}
 public virtual UINavigationController navigationController {get { return _ObjectCache._Lookup<UINavigationController>(UP_UIViewController_get_navigationController(_uuid)); }}
 public virtual UIViewController parentViewController {get { return _ObjectCache._Lookup<UIViewController>(UP_UIViewController_get_parentViewController(_uuid)); }}
 public virtual UIViewController presentedViewController {get { return _ObjectCache._Lookup<UIViewController>(UP_UIViewController_get_presentedViewController(_uuid)); }}
