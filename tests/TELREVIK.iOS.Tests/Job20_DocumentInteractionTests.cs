@@ -38,6 +38,23 @@ namespace TELREVIK.iOS.Tests
 		}
 
 		[Fact]
+		public void OpenInMenuIsPresentedFromARectInAView()
+		{
+			var controller = new UIDocumentInteractionController();
+			var view = new UIView();
+			var presenting = 0;
+			controller.WillPresentOpenInMenu += (s, e) => presenting++;
+			IosDevice.Answers["UP_UIDocumentInteractionController_presentOpenInMenuFromRect_inView_animated_"] = c => {
+				Fire(IosDevice.Get(controller.Uuid, "delegate"), "_documentInteractionControllerWillPresentOpenInMenu__handler", new { controller = controller.Uuid });
+				return "true";
+			};
+			Assert.True(controller.PresentOpenInMenu(new Rect(1, 2, 3, 4), view, true));
+			IosDevice.Answers.Remove("UP_UIDocumentInteractionController_presentOpenInMenuFromRect_inView_animated_");
+			Assert.Equal(new[] { controller.Uuid, "1|2|3|4", view.Uuid, "1" }, IosDevice.Last("UP_UIDocumentInteractionController_presentOpenInMenuFromRect_inView_animated_").Values);
+			Assert.Equal(1, presenting);
+		}
+
+		[Fact]
 		public void IconsComeBackAsImages()
 		{
 			var controller = new UIDocumentInteractionController();

@@ -62,6 +62,16 @@ namespace TELREVIK.iOS.Tests
 		}
 
 		[Fact]
+		public void GroupIsFilteredWithTheDevicesFilter()
+		{
+			var group = new ALAssetsGroup(null, IosDevice.Create("ALAssetsGroup"));
+			var photos = ALAssetsFilter.AllPhotos();
+			group.SetAssetsFilter(photos);
+			Assert.Equal("ALAssetsFilter", IosDevice.Object(photos.UUID).ClassName);
+			Assert.Equal(photos.UUID, IosDevice.Last("UP_ALAssetsGroup_setAssetsFilter_")["filter"]);
+		}
+
+		[Fact]
 		public void ChangedHearsTheLibraryUntilRemoved()
 		{
 			var library = new ALAssetsLibrary();

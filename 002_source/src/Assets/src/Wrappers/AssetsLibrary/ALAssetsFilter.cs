@@ -15,15 +15,30 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		[DllImport ("__Internal")]
 		protected static extern string UP_ALAssetsFilter_allAssets();
 		
+		public static ALAssetsFilter AllAssets() {
+			UPObject.TryGetObject(UP_ALAssetsFilter_allAssets(), out ALAssetsFilter outVar);
+			return outVar;
+		}
+
 		
 		
 		[DllImport ("__Internal")]
 		protected static extern string UP_ALAssetsFilter_allPhotos();
 		
+		public static ALAssetsFilter AllPhotos() {
+			UPObject.TryGetObject(UP_ALAssetsFilter_allPhotos(), out ALAssetsFilter outVar);
+			return outVar;
+		}
+
 		
 		
 		[DllImport ("__Internal")]
 		protected static extern string UP_ALAssetsFilter_allVideos();
 		
+		public static ALAssetsFilter AllVideos() {
+			UPObject.TryGetObject(UP_ALAssetsFilter_allVideos(), out ALAssetsFilter outVar);
+			return outVar;
+		}
+
 	}
 }

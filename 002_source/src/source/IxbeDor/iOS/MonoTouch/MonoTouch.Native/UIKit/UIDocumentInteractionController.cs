@@ -111,6 +111,9 @@ namespace TELREVIK.iOS.Native.UIKit {
 		}
 		public virtual void  DismissMenu(bool animated) { UP_UIDocumentInteractionController_dismissMenuAnimated_(uuid, animated); }
 		public virtual void  DismissPreview(bool animated) { UP_UIDocumentInteractionController_dismissPreviewAnimated_(uuid, animated); }
+		public virtual bool PresentOpenInMenu(UnityEngine.Rect rect, UIView view, bool animated) { return UP_UIDocumentInteractionController_presentOpenInMenuFromRect_inView_animated_(uuid, rect._dataRepresentation(), (view == null) ? null : view.uuid, animated); }
+		public virtual bool PresentOptionsMenu(UnityEngine.Rect rect, UIView view, bool animated) { return UP_UIDocumentInteractionController_presentOptionsMenuFromRect_inView_animated_(uuid, rect._dataRepresentation(), (view == null) ? null : view.uuid, animated); }
+		public virtual bool PresentPreview(bool animated) { return UP_UIDocumentInteractionController_presentPreviewAnimated_(uuid, animated); }
 		internal class _UIDocumentInteractionControllerDelegate : UIDocumentInteractionControllerDelegate {
 			internal Func<UIDocumentInteractionController, UnityEngine.Rect> _RectForPreviewHandler { set { this._documentInteractionControllerRectForPreview__handler = value; } }
 			internal Func<UIDocumentInteractionController, UIViewController> _ViewControllerForPreviewHandler { set { this._documentInteractionControllerViewControllerForPreview__handler = value; } }
