@@ -154,6 +154,8 @@ namespace TELREVIK.Stubs.iOS
 						_pointers[call.Names[i]] = (IntPtr)Convert.ToInt64(call.Values[i], 16);
 				return null;
 			}
+			if (name == "newObject")
+				return Create(call.Values[0]);
 			int cut = name.IndexOf('_');
 			if (cut < 0)
 				return null;
@@ -184,6 +186,8 @@ namespace TELREVIK.Stubs.iOS
 						obj.Properties[property] = rest[0];
 					return null;
 				}
+				if (selector == "get_" && rest.Length == 1)
+					return obj?.Properties.GetValueOrDefault(rest[0]); // value for key
 				if (selector.StartsWith("get_"))
 					selector = selector.Substring(4);
 				if (rest.Length == 0 && obj != null && selector == "className" && !obj.Properties.ContainsKey(selector))

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using TELREVIK.iOS.Native.Foundation;
+using TELREVIK.iOS.Native.UIKit;
 using TELREVIK.Stubs.iOS;
 using Xunit;
 
@@ -30,6 +31,20 @@ namespace TELREVIK.iOS.Tests
 			center.RemoveObserver("LevelUp", sender, handler);
 			IosDevice.Post("LevelUp", sender.Uuid);
 			Assert.Empty(heard);
+		}
+
+		[Fact]
+		public void ObjectTheGameHasNotWrappedArrivesAsItsWrapper()
+		{
+			var objects = new List<object>();
+			Action<NSNotificationEventArgs> heard = e => objects.Add(e.Object);
+			NSNotificationCenter.DefaultCenter.AddObserver("Changed", null, heard);
+			var pasteboard = IosDevice.Create("UIPasteboard");
+			IosDevice.Post("Changed", pasteboard);
+			IosDevice.Post("Changed", "not an object");
+			NSNotificationCenter.DefaultCenter.RemoveObserver("Changed", null);
+			Assert.Equal(pasteboard, Assert.IsType<UIPasteboard>(objects[0]).Uuid);
+			Assert.Equal("not an object", objects[1]);
 		}
 
 		[Fact]

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using TELREVIK.iOS.Native.Foundation;
+using TELREVIK.iOS.Native.UIKit;
 using TELREVIK.Stubs.iOS;
 using Xunit;
 
@@ -41,6 +42,20 @@ namespace TELREVIK.iOS.Tests
 				"NSData", "NSData /tmp/save", "NSData /tmp/save 1 " + error.Uuid, "NSData " + url.Uuid, "NSData " + url.Uuid + " 2 " + error.Uuid, "NSData " + data.Uuid,
 				"NSUUID", "NSUUID 68753A44-4D6F-1226-9C60-0050E4C00067",
 				"NSValue", "NSNull", "NSError", "NSOperationQueue", "NSFormatter", "NSEnumerator" }, made);
+		}
+
+		[Fact]
+		public void InitAnsweringNilLeavesNoPeer()
+		{
+			IosDevice.Answers["UP_NSData_alloc_initWithContentsOfFile_options_error_"] = c => null;
+			IosDevice.Answers["UP_UIImage_alloc_initWithContentsOfFile_"] = c => null;
+			var data = new NSData("/missing", NSDataReadingOptions.MappedIfSafe, new NSError());
+			var image = new UIImage("missing.png");
+			IosDevice.Answers.Remove("UP_NSData_alloc_initWithContentsOfFile_options_error_");
+			IosDevice.Answers.Remove("UP_UIImage_alloc_initWithContentsOfFile_");
+			Assert.Null(data.Uuid);
+			Assert.Null(image.Uuid);
+			Assert.Equal("UIImage", IosDevice.Object(new UIImage().Uuid).ClassName);
 		}
 	}
 }

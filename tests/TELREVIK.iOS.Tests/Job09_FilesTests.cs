@@ -30,6 +30,7 @@ namespace TELREVIK.iOS.Tests
 			var careful = new Game.Careful();
 			manager.SetDelegate(careful);
 			Assert.Equal(careful.Uuid, IosDevice.Get(manager.Uuid, "delegate"));
+			Assert.Same(careful, manager.Delegate);
 			var handler = IosDevice.Get(careful.Uuid, "_fileManager_shouldCopyItemAtPath_toPath__handler");
 			Assert.Equal("false", IosDevice.Callback(handler, new { fileManager = manager.Uuid, srcPath = "/a", dstPath = "/System/a" }));
 			Assert.Equal("true", IosDevice.Callback(handler, new { fileManager = manager.Uuid, srcPath = "/a", dstPath = "/Documents/a" }));

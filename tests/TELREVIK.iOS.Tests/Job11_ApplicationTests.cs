@@ -11,7 +11,6 @@ namespace TELREVIK.iOS.Tests
 		public void Job11_RootControllerComesFromTheKeyWindowElseTheWindows()
 		{
 			var app = UIApplication.sharedApplication;
-			IosDevice.Answers["UP_NSObject_get_"] = c => IosDevice.Get(c["objUuid"], c["key"]);
 			var inWindow = IosDevice.Create("UIViewController");
 			var window = IosDevice.Create("UIWindow", new Dictionary<string, string> { ["rootViewController"] = inWindow });
 			IosDevice.Set(app.Uuid, "keyWindow", null);
@@ -25,7 +24,6 @@ namespace TELREVIK.iOS.Tests
 			app.applicationIconBadgeNumber = 3;
 			app.networkActivityIndicatorVisible = true;
 			Assert.Equal("3", IosDevice.Get(app.Uuid, "applicationIconBadgeNumber"));
-			IosDevice.Answers.Remove("UP_NSObject_get_");
 		}
 	}
 }

@@ -37,14 +37,15 @@ namespace TELREVIK.iOS.Tests
 		}
 
 		[Fact]
-		public void ControllerOnlyTheDeviceKnowsGetsAWrapperOfItsUuid()
+		public void ControllerOnlyTheDeviceKnowsGetsOneWrapperOfItsClass()
 		{
 			var root = new UIViewController();
 			var navigation = IosDevice.Create("UINavigationController");
+			IosDevice.Set(root.Uuid, "presentedViewController", navigation);
 			IosDevice.Set(root.Uuid, "navigationController", navigation);
-			Assert.Equal("UIViewController", IosDevice.Object(root.Uuid).ClassName);
-			Assert.Equal(navigation, root.navigationController.Uuid);
-			Assert.Same(root.navigationController, root.navigationController);
+			var presented = Assert.IsType<UINavigationController>(root.presentedViewController);
+			Assert.Equal(navigation, presented.Uuid);
+			Assert.Same(presented, root.navigationController);
 		}
 	}
 }

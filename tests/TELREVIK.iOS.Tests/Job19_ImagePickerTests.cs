@@ -27,9 +27,10 @@ namespace TELREVIK.iOS.Tests
 			Assert.Equal(new[] { "1", "-1" }, new[] { IosDevice.Get(picker.Uuid, "sourceType"), IosDevice.Get(picker.Uuid, "cameraFlashMode") });
 			Assert.Equal(picker.Uuid, IosDevice.Last("UP_UIImagePickerController_takePicture")["objUuid"]);
 			Assert.Equal("public.image", info[UIImagePickerController.MediaType]);
-			Assert.Equal(image, info[UIImagePickerController.OriginalImage]);
+			Assert.Equal(image, Assert.IsType<UIImage>(info[UIImagePickerController.OriginalImage]).Uuid);
 
 			picker.Delegate = new UIImagePickerControllerDelegate();
+			Assert.Equal("UIImagePickerControllerDelegate", IosDevice.Object(IosDevice.Get(picker.Uuid, "delegate")).ClassName);
 			IosDevice.Callback(Handler(picker, "imagePickerControllerDidCancel"), new { picker = picker.Uuid });
 			Assert.Equal(picker.Uuid, IosDevice.Last("UP_UIViewController_dismissViewControllerAnimated_completion_")["objUuid"]);
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using TELREVIK.iOS.Native.Foundation;
 using TELREVIK.iOS.Native.UIKit;
 using TELREVIK.Stubs.iOS;
@@ -26,6 +27,9 @@ namespace TELREVIK.iOS.Tests
 			Assert.Equal("public.text", IosDevice.Last("UP_UIPasteboard_setValue_forPasteboardType_")["pasteboardType"]);
 			Assert.Equal("game", IosDevice.Last("UP_UIPasteboard_removePasteboardWithName_")["pasteboardName"]);
 			Assert.Equal(7, pasteboard.changeCount);
+			var image = new UIImage();
+			pasteboard.items = new object[] { new Dictionary<string, object> { ["public.png"] = image } };
+			Assert.Equal("{\"public.png\":\"" + image.Uuid + "\"}", IosDevice.Get(pasteboard.Uuid, "items"));
 
 			int changed = 0;
 			EventHandler<NSNotificationEventArgs> handler = (s, e) => changed++;

@@ -40,5 +40,16 @@ namespace TELREVIK.iOS.Tests
 			Assert.IsType<NSData>(UIImage.UIImagePNGRepresentation(image));
 			UIGraphics.EndImageContext();
 		}
+
+		[Fact]
+		public void CoreGraphicsObjectsComeBackAsTheirWrappers()
+		{
+			Assert.IsType<CGContext>(UIGraphics.GetCurrentContext());
+			var image = new UIImage();
+			var cgImage = IosDevice.Create("CGImage");
+			IosDevice.Set(image.Uuid, "CGImage", cgImage);
+			Assert.Equal(cgImage, image.CGImage.Uuid);
+			Assert.Equal(cgImage, IosDevice.Get(new UIImage(image.CGImage).Uuid, "cgImage"));
+		}
 	}
 }

@@ -48,12 +48,11 @@ namespace TELREVIK.iOS.Native.Foundation
 
 		public string Name { get { return UP_NSNotification_name(Uuid); } }
 
-		// the object as native hands it: its wrapper where it is one, else the value itself
+		// the object as native hands it: its wrapper where it is a native object, else the value itself
 		public object Object
 		{
 			get {
-				var obj = UP_NSNotification_object(Uuid);
-				return (object)Internals._ObjectCache._Known(obj) ?? obj;
+				return Internals._CallbackCache._Convert(UP_NSNotification_object(Uuid), typeof(object));
 			}
 		}
 

@@ -72,6 +72,7 @@ namespace TELREVIK.iOS.Native.Internals
     }
 
     // the wrapper of a uuid that came back from native: the known one, else a new one of the asked type
+    // or of the device's class where that derives from it
     public static T _Lookup<T>(string uuid) where T : _IosBaseClass {
       return _Lookup(uuid, typeof(T)) as T;
     }
@@ -80,12 +81,18 @@ namespace TELREVIK.iOS.Native.Internals
       var known = _Known(uuid);
       if (known != null && type.IsInstanceOfType(known) || string.IsNullOrEmpty(uuid))
         return known;
-      if (s_constructorTypes == null)
-        s_constructorTypes = new[] { typeof(_IosBaseClass._NewHelper), typeof(string) };
-      var constructor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, s_constructorTypes, null);
-      if (constructor == null || type.IsAbstract)
+      var native = known == null ? _Serializer._TypeOf(UP_NSObject_className(uuid)) : null;
+      var constructor = (native != null && type.IsAssignableFrom(native) ? _WrapperConstructor(native) : null) ?? _WrapperConstructor(type);
+      if (constructor == null)
         return null;
       return (_IosBaseClass)constructor.Invoke(new object[] { _IosBaseClass._newHelper, uuid });
+    }
+
+    // the (helper, uuid) constructor that wraps a uuid as this type (null: none)
+    static ConstructorInfo _WrapperConstructor(Type type) {
+      if (s_constructorTypes == null)
+        s_constructorTypes = new[] { typeof(_IosBaseClass._NewHelper), typeof(string) };
+      return type.IsAbstract ? null : type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, s_constructorTypes, null);
     }
 
     public static _IosBaseClass _Known(string uuid) {

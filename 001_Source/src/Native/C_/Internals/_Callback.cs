@@ -44,12 +44,16 @@ namespace TELREVIK.iOS.Native.Internals {
       return callback.DynamicInvoke(call);
     }
 
-    // a value from native, as the C# type asks: a uuid becomes its wrapper
+    // a value from native, as the C# type asks: a uuid becomes its wrapper, also where C# asks for an object or a dictionary
     public static object _Convert(object value, Type type) {
       if (value == null || value is JValue && ((JValue)value).Value == null)
         return type.IsValueType ? Activator.CreateInstance(type) : null;
       if (value is JValue)
         value = ((JValue)value).Value;
+      if (type == typeof(object) && value is string && _ObjectCache._IsNative((string)value))
+        return _ObjectCache._Lookup((string)value);
+      if (type == typeof(Dictionary<object, object>) && value is JObject)
+        return ((JObject)value).Properties().ToDictionary(p => (object)p.Name, p => _Convert(p.Value, typeof(object)));
       if (type.IsInstanceOfType(value) && !(value is JToken))
         return value;
       if (typeof(_IosBaseClass).IsAssignableFrom(type))

@@ -46,7 +46,8 @@ namespace TELREVIK.iOS.Native.Internals {
 
     // the peer of a wrapper whose base made none
     internal void _CreatePeer() {
-      _ConstructorInterop(ClassName, null);
+      if (_className == null)
+        _ConstructorInterop(ClassName, null);
     }
   }
 

@@ -41,11 +41,12 @@ namespace TELREVIK.iOS.Native.Internals {
         _deferred = true;
       }
 
-      // calls the named native function: "UP_X_new" makes a new X, "UP_X_alloc_init…" gets the holder's arguments
+      // calls the named native function: "UP_X_new" makes a new X, "UP_X_alloc_init…" gets the holder's arguments; nil leaves no peer
       public _NewHelper(string functionName, object[] args) {
         _uuid = functionName.EndsWith("_new") && args.Length == 0
           ? UP_newObject(functionName.Substring(3, functionName.Length - 7))
           : (string)_NativeFunction(functionName).Invoke(null, args);
+        _deferred = true;
       }
 
       public _NewHelper(string functionName, _AllocHolder holder) : this(functionName, holder._args) {

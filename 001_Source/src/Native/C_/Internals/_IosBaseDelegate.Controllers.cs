@@ -17,7 +17,7 @@ namespace TELREVIK.iOS.Native.Internals {
       _class = className;
       if (helper != null && helper._deferred && helper._uuid == null)
         return;
-      _ConstructorInterop(className ?? ClassName, helper == null ? null : helper._uuid);
+      _ConstructorInterop(ClassName, helper == null ? null : helper._uuid);
       _InitImplementedMethods();
     }
 

@@ -5,5 +5,7 @@ namespace TELREVIK.iOS.Native.CoreFoundation
 	/// </summary>
 	public class CFAllocator : CFType 
 	{
+		public CFAllocator(_NewHelper helper) : base(helper) { }
+		public CFAllocator(_NewHelper helper, string uuid) : base(helper, uuid) { }
 	}
 }

@@ -7,6 +7,8 @@ namespace TELREVIK.iOS.Native.CoreFoundation
 {
 	public class CFType : _IosBaseClass
 	{
+		public CFType(_NewHelper helper) : base(helper) { }
+		public CFType(_NewHelper helper, string uuid) : base(helper, uuid) { }
 		CFType _referenced;
 
 		public CFType referenced {

@@ -10,6 +10,8 @@ namespace TELREVIK.iOS.Native.CoreGraphics
 {
 	public class CGImage : CFType
 	{
+		public CGImage(_NewHelper helper) : base(helper) { }
+		public CGImage(_NewHelper helper, string uuid) : base(helper, uuid) { }
 		[DllImport ("__Internal")] protected static extern String UP_CGImage_fromTexture2D (Color32[] data, int width, int height);
 
 

@@ -7,5 +7,7 @@ namespace TELREVIK.iOS.Native.CoreGraphics
 	/// </summary>
 	public class CGPath : CFType
 	{
+		public CGPath(_NewHelper helper) : base(helper) { }
+		public CGPath(_NewHelper helper, string uuid) : base(helper, uuid) { }
 	}
 }

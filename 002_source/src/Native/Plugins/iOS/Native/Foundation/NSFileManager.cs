@@ -212,11 +212,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 
 		[DllImport ("__Internal", EntryPoint="UP_NSFileManager_delegate")]
 		protected static extern string UP_NSFileManager_delegate(String objUuid);
-		public virtual NSObject Delegate {
+		public virtual NSFileManagerDelegate Delegate {
 			get {
 				using (new _IosObject.AutoPool()) {
 					String _ptr = UP_NSFileManager_delegate(_uuid);
-					return (_ptr == null)?null:(NSObject)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+					return (_ptr == null)?null:(NSFileManagerDelegate)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 				}
 			}
 		}

@@ -12,5 +12,7 @@ namespace TELREVIK.iOS.Native.Security {
 		protected static extern string UP_SecCertificate_SecCertificateCreateWithData(string allocator, string data);
 		static SecCertificate() {
 		}
+		public SecCertificate(_NewHelper helper) : base(helper) { }
+		public SecCertificate(_NewHelper helper, string uuid) : base(helper, uuid) { }
 	}
 }

@@ -98,6 +98,8 @@ namespace TELREVIK.iOS.Native.UIKit {
 		}
 		static UIPasteboard() {
 		}
+		public UIPasteboard() : base() { }
+		public UIPasteboard(_NewHelper helper, string uuid) : base(helper, uuid) { }
 		public event EventHandler<NSNotificationEventArgs> Changed {
 			add { NSNotificationCenter.DefaultCenter.AddObserver(UIPasteboardChangedNotification, this, value); }
 			remove { NSNotificationCenter.DefaultCenter.RemoveObserver(UIPasteboardChangedNotification, this, value); }
