@@ -14,7 +14,8 @@ namespace TELREVIK.iOS.Native.Internals
       var known = _Known(uuid);
       if (known != null || string.IsNullOrEmpty(uuid))
         return known;
-      return _Lookup(uuid, _Serializer._TypeOf(UP_NSObject_className(uuid)) ?? typeof(NSObject));
+      var native = _Serializer._TypeOf(UP_NSObject_className(uuid));
+      return _Wrap(uuid, native ?? typeof(NSObject), native);
     }
 
     // whether a value from native is one of its objects

@@ -81,7 +81,11 @@ namespace TELREVIK.iOS.Native.Internals
       var known = _Known(uuid);
       if (known != null && type.IsInstanceOfType(known) || string.IsNullOrEmpty(uuid))
         return known;
-      var native = known == null ? _Serializer._TypeOf(UP_NSObject_className(uuid)) : null;
+      return _Wrap(uuid, type, known == null ? _Serializer._TypeOf(UP_NSObject_className(uuid)) : null);
+    }
+
+    // a new wrapper of a uuid: of the device's class where that is the asked type or derives from it, else of the asked type
+    static _IosBaseClass _Wrap(string uuid, Type type, Type native) {
       var constructor = (native != null && type.IsAssignableFrom(native) ? _WrapperConstructor(native) : null) ?? _WrapperConstructor(type);
       if (constructor == null)
         return null;
