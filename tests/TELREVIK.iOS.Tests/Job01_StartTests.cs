@@ -37,6 +37,19 @@ namespace TELREVIK.iOS.Tests
 		}
 
 		[Fact]
+		public void AnActionThatThrowsRunsOnceAndTheRestStillRun()
+		{
+			var ran = "";
+			CoreXT.RunOnMainThread(() => ran += "a");
+			CoreXT.RunOnMainThread(() => { ran += "b"; throw new InvalidOperationException(); });
+			CoreXT.RunOnMainThread(() => ran += "c");
+			Assert.Throws<System.Reflection.TargetInvocationException>(() => TestHost.CoreXTObject.SendMessage("Update"));
+			TestHost.CoreXTObject.SendMessage("Update");
+			TestHost.CoreXTObject.SendMessage("Update");
+			Assert.Equal("abc", ran);
+		}
+
+		[Fact]
 		public void Job01_DeviceFlagsFollowTheGeneration()
 		{
 			Assert.True(CoreXT.IsDevice);

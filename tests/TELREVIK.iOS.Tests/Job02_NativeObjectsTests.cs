@@ -36,6 +36,11 @@ namespace TELREVIK.iOS.Tests
 			notification.SetValueForKey(3, "count");
 			var set = IosDevice.Last("UP_NSObject_setValue_forKey_");
 			Assert.Equal(new[] { notification.Uuid, "3", "\"count\"" }, set.Values);
+			notification.SetValueForKey(null, "count");
+			Assert.Equal(new[] { notification.Uuid, "null", "\"count\"" }, IosDevice.Last("UP_NSObject_setValue_forKey_").Values);
+
+			_ObjectCache._SetDebugOn(true);
+			Assert.Equal("1", IosDevice.Last("UP_setDebugOn")["value"]);
 		}
 
 		[Fact]

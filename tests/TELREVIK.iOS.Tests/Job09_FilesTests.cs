@@ -24,6 +24,22 @@ namespace TELREVIK.iOS.Tests
 		}
 
 		[Fact]
+		public void OptionalArgumentsLeftOutReachTheDeviceAsNil()
+		{
+			var manager = NSFileManager.defaultManager;
+			NSError error;
+			manager.CreateDirectoryAtPath("/Documents/saves", true, null, out error);
+			Assert.Equal(new[] { manager.Uuid, "/Documents/saves", "1", null, null }, IosDevice.Last("UP_NSFileManager_createDirectoryAtPath_withIntermediateDirectories_attributes_error_").Values);
+			manager.CreateFileAtPath("/Documents/saves/empty", null, null);
+			Assert.Equal(new[] { manager.Uuid, "/Documents/saves/empty", null, null }, IosDevice.Last("UP_NSFileManager_createFileAtPath_contents_attributes_").Values);
+			manager.URLForDirectory(NSSearchPathDirectory.Document, NSSearchPathDomainMask.UserDomain, null, false, out error);
+			Assert.Null(IosDevice.Last("UP_NSFileManager_URLForDirectory_inDomain_appropriateForURL_create_error_")["url"]);
+			var url = new NSURL("file:///Documents");
+			manager.ContentsOfDirectoryAtURL(url, null, NSDirectoryEnumerationOptions.HiddenFiles, out error);
+			Assert.Equal(new[] { manager.Uuid, url.Uuid, null, "4", null }, IosDevice.Last("UP_NSFileManager_contentsOfDirectoryAtURL_includingPropertiesForKeys_options_error_").Values);
+		}
+
+		[Fact]
 		public void SubclassAnswersShouldCopyAndLeavesTheRestToTheDevice()
 		{
 			var manager = NSFileManager.defaultManager;

@@ -34,6 +34,25 @@ namespace TELREVIK.iOS.Tests
 			Assert.Equal(1, dismissed);
 		}
 
+		class Quiet : UIPopoverControllerDelegate
+		{
+			public override void DidDismiss(UIPopoverController popoverController) { }
+		}
+
+		[Fact]
+		public void EventsAfterTheGamesOwnDelegateAreHeard()
+		{
+			var popover = new UIPopoverController();
+			popover.Delegate = new Quiet();
+			int dismissed = 0;
+			popover.DidDismiss += (s, e) => dismissed++;
+			popover.shouldDismissHandler = p => false;
+			var peer = IosDevice.Get(popover.Uuid, "delegate");
+			Assert.Equal("false", IosDevice.Callback(IosDevice.Get(peer, "_popoverControllerShouldDismissPopover__handler"), new { popoverController = popover.Uuid }));
+			IosDevice.Callback(IosDevice.Get(peer, "_popoverControllerDidDismissPopover__handler"), new { popoverController = popover.Uuid });
+			Assert.Equal(1, dismissed);
+		}
+
 		[Fact]
 		public void PassthroughViewsGoAsTheirUuids()
 		{

@@ -24,6 +24,7 @@ namespace TELREVIK.iOS.Native.Foundation
 		#region delegate handling
 		private struct ObserverEntry
 		{
+			public string centerUuid;
 			public string notificationName;
 			public string srcObjUuid;
 			public string callbackUuid;
@@ -92,7 +93,7 @@ namespace TELREVIK.iOS.Native.Foundation
 		private void _AddObserver(string notificationName, NSObject srcObj, Delegate observer)
 		{
 			var entry = new ObserverEntry {
-				notificationName = notificationName, srcObjUuid = srcObj == null ? null : srcObj.Uuid,
+				centerUuid = Uuid, notificationName = notificationName, srcObjUuid = srcObj == null ? null : srcObj.Uuid,
 				delegateMethod = observer.Method, delegateTarget = observer.Target,
 			};
 			Action<NSNotification> block = notification => _Deliver(observer, srcObj, notification);
@@ -126,7 +127,7 @@ namespace TELREVIK.iOS.Native.Foundation
 		{
 			var srcObjUuid = srcObj == null ? null : srcObj.Uuid;
 			lock (_observers)
-				foreach (var entry in _observers.FindAll(e => e.notificationName == notificationName && e.srcObjUuid == srcObjUuid
+				foreach (var entry in _observers.FindAll(e => e.centerUuid == Uuid && e.notificationName == notificationName && e.srcObjUuid == srcObjUuid
 						&& (observer == null || e.delegateMethod == observer.Method && Equals(e.delegateTarget, observer.Target)))) {
 					UP_NSNotificationCenter_removeObserver_(Uuid, (string)entry.observerObj);
 					_CallbackCache._Remove(entry.callbackUuid);

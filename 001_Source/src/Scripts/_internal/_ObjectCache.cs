@@ -110,7 +110,7 @@ namespace TELREVIK.iOS.Native.Internals
     }
     
     public static void _SetDebugOn(bool value) {
-#if UNITY_EDITOR
+#if !UNITY_EDITOR
       UP_setDebugOn(value);
 #endif
     }

@@ -191,7 +191,7 @@ namespace TELREVIK.iOS.Native.UIKit
     
     public virtual UIAlertViewDelegate Delegate {
       set {
-        UP_UIAlertView_set_delegate(_uuid, value.uuid);
+        UP_UIAlertView_set_delegate(_uuid, value != null ? value.uuid : null);
       }
     }
     

@@ -122,9 +122,12 @@ namespace TELREVIK.Core
 				_mainThreadCurrentActions.AddRange(_mainThreadQueuedActions);
 				_mainThreadQueuedActions.Clear();
 			}
-			foreach (var action in _mainThreadCurrentActions)
+			// each action leaves the list before it runs: one that throws runs once, the rest run on the next frame
+			while (_mainThreadCurrentActions.Count > 0) {
+				var action = _mainThreadCurrentActions[0];
+				_mainThreadCurrentActions.RemoveAt(0);
 				action();
-			_mainThreadCurrentActions.Clear();
+			}
 		}
 
 

@@ -7,7 +7,10 @@ namespace TELREVIK.iOS.Native.Internals {
       var call = new object[args.Length + 1];
       call[0] = objUuid;
       args.CopyTo(call, 1);
-      IosHelper.callOnMainThread(() => function.Invoke(null, call));
+      if (waitUntilDone)
+        IosHelper.sendMessage(() => function.Invoke(null, call));
+      else
+        IosHelper.callOnMainThread(() => function.Invoke(null, call));
     }
   }
 }

@@ -31,8 +31,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public NSObject() : base(_NewHelper.Instance) { }
 
 		public void SetValueForKey(object value, string key) {
-			var t = value.GetType();
-			if (t.IsValueType || t == typeof(string) || value is Internals._IosBaseClass)
+			var t = value == null ? null : value.GetType();
+			if (value == null || t.IsValueType || t == typeof(string) || value is Internals._IosBaseClass)
 				UP_NSObject_setValue_forKey_(Uuid, u.Utils.GetJsonForObjectArg(value), u.Utils.GetJsonForStringArg(key));
 			else
 				UnityEngine.Debug.Log(string.Format("NSObject.SetValueForKey() doesn't support values of type {0}.", value.GetType()));

@@ -102,7 +102,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSArray ContentsOfDirectoryAtURL(NSURL url, NSArray keys, NSDirectoryEnumerationOptions mask, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_contentsOfDirectoryAtURL_includingPropertiesForKeys_options_error_(_uuid, url._uuid, keys._uuid, (uint)mask, ref error_uuid);
+				String _ptr = UP_NSFileManager_contentsOfDirectoryAtURL_includingPropertiesForKeys_options_error_(_uuid, url._uuid, (keys != null) ? keys._uuid : null, (uint)mask, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}
@@ -134,7 +134,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern bool UP_NSFileManager_createDirectoryAtPath_attributes_(String objUuid, String path, String attributes);
 		public virtual bool CreateDirectoryAtPath(String path, NSDictionary attributes) {
 			using (new _IosObject.AutoPool()) {
-				return UP_NSFileManager_createDirectoryAtPath_attributes_(_uuid, path, attributes._uuid);
+				return UP_NSFileManager_createDirectoryAtPath_attributes_(_uuid, path, (attributes != null) ? attributes._uuid : null);
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool CreateDirectoryAtPath(String path, bool createIntermediates, NSDictionary attributes, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createDirectoryAtPath_withIntermediateDirectories_attributes_error_(_uuid, path, createIntermediates, attributes._uuid, ref error_uuid);
+				bool _ptr = UP_NSFileManager_createDirectoryAtPath_withIntermediateDirectories_attributes_error_(_uuid, path, createIntermediates, (attributes != null) ? attributes._uuid : null, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -156,7 +156,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool CreateDirectoryAt(NSURL url, bool createIntermediates, NSDictionary attributes, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createDirectoryAtURL_withIntermediateDirectories_attributes_error_(_uuid, url._uuid, createIntermediates, attributes._uuid, ref error_uuid);
+				bool _ptr = UP_NSFileManager_createDirectoryAtURL_withIntermediateDirectories_attributes_error_(_uuid, url._uuid, createIntermediates, (attributes != null) ? attributes._uuid : null, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return _ptr;
 			}
@@ -166,7 +166,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern bool UP_NSFileManager_createFileAtPath_contents_attributes_(String objUuid, String path, String data, String attr);
 		public virtual bool CreateFileAtPath(String path, NSData data, NSDictionary attr) {
 			using (new _IosObject.AutoPool()) {
-				return UP_NSFileManager_createFileAtPath_contents_attributes_(_uuid, path, data._uuid, attr._uuid);
+				return UP_NSFileManager_createFileAtPath_contents_attributes_(_uuid, path, (data != null) ? data._uuid : null, (attr != null) ? attr._uuid : null);
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSDirectoryEnumerator EnumeratorAt(NSURL url, NSArray keys, NSDirectoryEnumerationOptions mask, NSFileManager_enumeratorAt_errorHandler__handler handler) {
 			using (new _IosObject.AutoPool()) {
 				String handler_uuid = (handler != null) ? _IosS_AppController._SetBlockDelegate(new NSFileManager_enumeratorAt_errorHandler__wrapper(handler).BlockMethod) : null;
-				String _ptr = UP_NSFileManager_enumeratorAtURL_includingPropertiesForKeys_options_errorHandler_(_uuid, url._uuid, keys._uuid, (uint)mask, handler_uuid);
+				String _ptr = UP_NSFileManager_enumeratorAtURL_includingPropertiesForKeys_options_errorHandler_(_uuid, url._uuid, (keys != null) ? keys._uuid : null, (uint)mask, handler_uuid);
 				return (_ptr == null)?null:(NSDirectoryEnumerator)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}
 		}
@@ -372,7 +372,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_mountedVolumeURLsIncludingResourceValuesForKeys_options_(String objUuid, String propertyKeys, uint options);
 		public virtual NSArray MountedVolumeURLsIncludingResourceValuesForKeys(NSArray propertyKeys, NSVolumeEnumerationOptions options) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_mountedVolumeURLsIncludingResourceValuesForKeys_options_(_uuid, propertyKeys._uuid, (uint)options);
+				String _ptr = UP_NSFileManager_mountedVolumeURLsIncludingResourceValuesForKeys_options_(_uuid, (propertyKeys != null) ? propertyKeys._uuid : null, (uint)options);
 				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}
 		}
@@ -540,7 +540,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSURL URLForDirectory(NSSearchPathDirectory directory, NSSearchPathDomainMask domain, NSURL url, bool shouldCreate, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_URLForDirectory_inDomain_appropriateForURL_create_error_(_uuid, (uint)directory, (uint)domain, url._uuid, shouldCreate, ref error_uuid);
+				String _ptr = UP_NSFileManager_URLForDirectory_inDomain_appropriateForURL_create_error_(_uuid, (uint)directory, (uint)domain, (url != null) ? url._uuid : null, shouldCreate, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
 				return (_ptr == null)?null:(NSURL)_IosObjectTable.GetInstance()._LookupObject(_ptr);
 			}

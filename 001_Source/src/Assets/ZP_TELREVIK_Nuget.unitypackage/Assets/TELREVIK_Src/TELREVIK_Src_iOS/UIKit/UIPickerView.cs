@@ -38,8 +38,25 @@ namespace TELREVIK.iOS.Native.UIKit
 		protected static extern string UP_UIPickerView_viewForRow_forComponent_(string objUuid, int row, int component);
 		#endregion
 		
-		private UIPickerView._UIPickerViewDataSource _dataSource;
-		private UIPickerView._UIPickerViewDelegate _Delegate;
+		private UIPickerViewDataSource _dataSource;
+		private UIPickerViewDelegate _delegate;
+		// the handlers' and events' data source and delegate, handed to native again where another or none took their place
+		private UIPickerView._UIPickerViewDataSource _DataSource {
+			get {
+				if (!(this._dataSource is UIPickerView._UIPickerViewDataSource)) {
+					this.dataSource = new UIPickerView._UIPickerViewDataSource();
+				}
+				return (UIPickerView._UIPickerViewDataSource)this._dataSource;
+			}
+		}
+		private UIPickerView._UIPickerViewDelegate _Delegate {
+			get {
+				if (!(this._delegate is UIPickerView._UIPickerViewDelegate)) {
+					this.Delegate = new UIPickerView._UIPickerViewDelegate();
+				}
+				return (UIPickerView._UIPickerViewDelegate)this._delegate;
+			}
+		}
 		public event EventHandler<UIPickerView.DidSelectRowEventArgs> DidSelectRow {
 			add {
 				this._Delegate._DidSelectRow += value;
@@ -59,7 +76,7 @@ namespace TELREVIK.iOS.Native.UIKit
 				if (this._dataSource != null) {
 					this.RemoveRefObj(this._dataSource.uuid);
 				}
-				this._dataSource = (value as UIPickerView._UIPickerViewDataSource);
+				this._dataSource = value;
 				if (value != null) {
 					this.AddRefObj(value.uuid);
 				}
@@ -72,22 +89,22 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		public Func<UIPickerView, int> numberOfComponentsInHandler {
 			set {
-				this._dataSource._NumberOfComponentsInHandler = value;
+				this._DataSource._NumberOfComponentsInHandler = value;
 			}
 		}
 
 		public Func<UIPickerView, int, int> numberOfRowsInComponentHandler {
 			set {
-				this._dataSource._NumberOfRowsInComponentHandler = value;
+				this._DataSource._NumberOfRowsInComponentHandler = value;
 			}
 		}
 
 		public virtual UIPickerViewDelegate Delegate {
 			set {
-				if (this._Delegate != null) {
-					this.RemoveRefObj(this._Delegate.uuid);
+				if (this._delegate != null) {
+					this.RemoveRefObj(this._delegate.uuid);
 				}
-				this._Delegate = (value as UIPickerView._UIPickerViewDelegate);
+				this._delegate = value;
 				if (value != null) {
 					this.AddRefObj(value.uuid);
 				}

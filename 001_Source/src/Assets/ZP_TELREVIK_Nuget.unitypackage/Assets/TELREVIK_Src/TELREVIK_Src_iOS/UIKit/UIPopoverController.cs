@@ -42,7 +42,16 @@ namespace TELREVIK.iOS.Native.UIKit
 		protected static extern void UP_UIPopoverController_setPopoverContentSize_animated_(string objUuid, string size, bool animated);
 		#endregion
 		
-		private UIPopoverController._UIPopoverControllerDelegate _Delegate;
+		private UIPopoverControllerDelegate _delegate;
+		// the events' and handler's delegate, handed to native again where another delegate or none took its place
+		private UIPopoverController._UIPopoverControllerDelegate _Delegate {
+			get {
+				if (!(this._delegate is UIPopoverController._UIPopoverControllerDelegate)) {
+					this.Delegate = new UIPopoverController._UIPopoverControllerDelegate();
+				}
+				return (UIPopoverController._UIPopoverControllerDelegate)this._delegate;
+			}
+		}
 		public event EventHandler<EventArgs> DidDismiss {
 			add {
 				this._Delegate._DidDismissPopover += value;
@@ -68,10 +77,10 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		public virtual UIPopoverControllerDelegate Delegate {
 			set {
-				if (this._Delegate != null) {
-					this.RemoveRefObj(this._Delegate.uuid);
+				if (this._delegate != null) {
+					this.RemoveRefObj(this._delegate.uuid);
 				}
-				this._Delegate = (value as UIPopoverController._UIPopoverControllerDelegate);
+				this._delegate = value;
 				if (value != null) {
 					this.AddRefObj(value.uuid);
 				}

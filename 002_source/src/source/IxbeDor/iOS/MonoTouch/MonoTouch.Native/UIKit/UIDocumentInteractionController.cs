@@ -7,7 +7,11 @@ using TELREVIK.iOS.Native.Internals;
 
 namespace TELREVIK.iOS.Native.UIKit {
 	public partial class UIDocumentInteractionController : global::TELREVIK.iOS.Native.Foundation.NSObject	{
-		private _UIDocumentInteractionControllerDelegate _Delegate;
+		private _UIDocumentInteractionControllerDelegate _delegate;
+		// the events' and handlers' delegate, handed to native again where another delegate or none took its place
+		private _UIDocumentInteractionControllerDelegate _Delegate {
+			get { if (_delegate == null) Delegate = new _UIDocumentInteractionControllerDelegate(); return _delegate; }
+		}
 		[DllImport("__Internal")]
 		protected static extern string UP_UIDocumentInteractionController_interactionControllerWithURL_(string url);
 		[DllImport("__Internal")]
@@ -90,7 +94,7 @@ namespace TELREVIK.iOS.Native.UIKit {
 		}
 		public virtual UIDocumentInteractionControllerDelegate Delegate {
 			set {
-				_Delegate = value as _UIDocumentInteractionControllerDelegate;
+				_delegate = value as _UIDocumentInteractionControllerDelegate;
 				UP_UIDocumentInteractionController_set_delegate(uuid, (value == null) ? null : value.uuid);
 			}
 		}
