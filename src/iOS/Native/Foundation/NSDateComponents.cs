@@ -130,7 +130,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setDay_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setDay_(_Uuid, v);
 		}
 
 		public virtual void SetEra (
@@ -138,7 +138,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setEra_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setEra_(_Uuid, v);
 		}
 
 		public virtual void SetHour (
@@ -146,7 +146,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setHour_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setHour_(_Uuid, v);
 		}
 
 		public virtual void SetLeapMonth (
@@ -154,7 +154,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setLeapMonth_(_Uuid, (System.Boolean) lm);
+			UP_NSDateComponents_setLeapMonth_(_Uuid, lm);
 		}
 
 		public virtual void SetMinute (
@@ -162,7 +162,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setMinute_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setMinute_(_Uuid, v);
 		}
 
 		public virtual void SetMonth (
@@ -170,7 +170,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setMonth_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setMonth_(_Uuid, v);
 		}
 
 		public virtual void SetQuarter (
@@ -178,7 +178,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setQuarter_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setQuarter_(_Uuid, v);
 		}
 
 		public virtual void SetSecond (
@@ -186,7 +186,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setSecond_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setSecond_(_Uuid, v);
 		}
 
 		public virtual void SetTimeZone (
@@ -202,7 +202,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setWeek_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setWeek_(_Uuid, v);
 		}
 
 		public virtual void SetWeekday (
@@ -210,7 +210,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setWeekday_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setWeekday_(_Uuid, v);
 		}
 
 		public virtual void SetWeekdayOrdinal (
@@ -218,7 +218,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setWeekdayOrdinal_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setWeekdayOrdinal_(_Uuid, v);
 		}
 
 		public virtual void SetWeekOfMonth (
@@ -226,7 +226,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setWeekOfMonth_(_Uuid, (System.Int32) w);
+			UP_NSDateComponents_setWeekOfMonth_(_Uuid, w);
 		}
 
 		public virtual void SetWeekOfYear (
@@ -234,7 +234,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setWeekOfYear_(_Uuid, (System.Int32) w);
+			UP_NSDateComponents_setWeekOfYear_(_Uuid, w);
 		}
 
 		public virtual void SetYear (
@@ -242,7 +242,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setYear_(_Uuid, (System.Int32) v);
+			UP_NSDateComponents_setYear_(_Uuid, v);
 		}
 
 		public virtual void SetYearForWeekOfYear (
@@ -250,7 +250,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		)
 		{
 			CheckNullDispose();
-			UP_NSDateComponents_setYearForWeekOfYear_(_Uuid, (System.Int32) y);
+			UP_NSDateComponents_setYearForWeekOfYear_(_Uuid, y);
 		}
 
 

@@ -39,7 +39,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 			, string name
 		) 
 			: base(
-				new _NewHelper("UP_NSHTTPURLResponse_alloc_initWithURL_MIMEType_expectedContentLength_textEncodingName_", new _IosBaseClass._AllocHolder(_classInfo.manglerFriendlyName, (URL == null) ? null : URL.Uuid, MIMEType, (int)length, name))
+				new _NewHelper("UP_NSHTTPURLResponse_alloc_initWithURL_MIMEType_expectedContentLength_textEncodingName_", new _IosBaseClass._AllocHolder(_classInfo.manglerFriendlyName, (URL == null) ? null : URL.Uuid, MIMEType, length, name))
 
 			)
 		{
@@ -52,7 +52,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 			, Dictionary<object, object> headerFields
 		) 
 			: base(
-				new _NewHelper("UP_NSHTTPURLResponse_alloc_initWithURL_statusCode_HTTPVersion_headerFields_", new _IosBaseClass._AllocHolder(_classInfo.manglerFriendlyName, (url == null) ? null : url.Uuid, (int)statusCode, HTTPVersion, _ConvertMappedToDict(headerFields)))
+				new _NewHelper("UP_NSHTTPURLResponse_alloc_initWithURL_statusCode_HTTPVersion_headerFields_", new _IosBaseClass._AllocHolder(_classInfo.manglerFriendlyName, (url == null) ? null : url.Uuid, statusCode, HTTPVersion, _ConvertMappedToDict(headerFields)))
 
 			)
 		{

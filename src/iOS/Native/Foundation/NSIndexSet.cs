@@ -110,7 +110,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 			uint value
 		) 
 			: base(
-				new _NewHelper("UP_NSIndexSet_alloc_initWithIndex_", new _IosBaseClass._AllocHolder(_classInfo.manglerFriendlyName, (uint)value))
+				new _NewHelper("UP_NSIndexSet_alloc_initWithIndex_", new _IosBaseClass._AllocHolder(_classInfo.manglerFriendlyName, value))
 
 			)
 		{

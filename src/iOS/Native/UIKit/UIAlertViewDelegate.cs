@@ -135,44 +135,37 @@ namespace TELREVIK.iOS.Native.UIKit
       // alertView:clickedButtonAtIndex:
       ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector___long> alertView_clickedButtonAtIndexIMPPointer = new ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector___long>();
 			alertView_clickedButtonAtIndexIMPPointer.d = __alertView_clickedButtonAtIndex__handler_hook;
-      IntPtr _OBJC_SELECTOR_alertView_clickedButtonAtIndex = ObjC.getSelector("alertView:clickedButtonAtIndex:");
-      ObjC.class_addMethod(this._classID, _OBJC_SELECTOR_alertView_clickedButtonAtIndex, alertView_clickedButtonAtIndexIMPPointer.fp, "v@:@l");
+      ObjC.class_addMethod(this._classID, ObjC.getSelector("alertView:clickedButtonAtIndex:"), alertView_clickedButtonAtIndexIMPPointer.fp, "v@:@l");
       alertView_clickedButtonAtIndexIMPPointer.Dispose();
       // alertView:didDismissWithButtonIndex:
       ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector___long> alertView_didDismissWithButtonIndexIMPPointer = new ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector___long>();
 			alertView_didDismissWithButtonIndexIMPPointer.d = __alertView_didDismissWithButtonIndex__handler_hook;
-      IntPtr _OBJC_SELECTOR_alertView_didDismissWithButtonIndex = ObjC.getSelector("alertView:didDismissWithButtonIndex:");
-      ObjC.class_addMethod(this._classID, _OBJC_SELECTOR_alertView_didDismissWithButtonIndex, alertView_didDismissWithButtonIndexIMPPointer.fp, "v@:@l");
+      ObjC.class_addMethod(this._classID, ObjC.getSelector("alertView:didDismissWithButtonIndex:"), alertView_didDismissWithButtonIndexIMPPointer.fp, "v@:@l");
       alertView_didDismissWithButtonIndexIMPPointer.Dispose();
       // alertView:willDismissWithButtonIndex:
       ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector___long> alertView_willDismissWithButtonIndexIMPPointer = new ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector___long>();
 			alertView_willDismissWithButtonIndexIMPPointer.d = __alertView_willDismissWithButtonIndex__handler_hook;
-      IntPtr _OBJC_SELECTOR_alertView_willDismissWithButtonIndex = ObjC.getSelector("alertView:willDismissWithButtonIndex:");
-      ObjC.class_addMethod(this._classID, _OBJC_SELECTOR_alertView_willDismissWithButtonIndex, alertView_willDismissWithButtonIndexIMPPointer.fp, "v@:@l");
+      ObjC.class_addMethod(this._classID, ObjC.getSelector("alertView:willDismissWithButtonIndex:"), alertView_willDismissWithButtonIndexIMPPointer.fp, "v@:@l");
       alertView_willDismissWithButtonIndexIMPPointer.Dispose();
       // alertViewCancel:
       ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector_> alertViewCancelIMPPointer = new ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector_>();
 			alertViewCancelIMPPointer.d = __alertViewCancel__handler_hook;
-      IntPtr _OBJC_SELECTOR_alertViewCancel = ObjC.getSelector("alertViewCancel:");
-      ObjC.class_addMethod(this._classID, _OBJC_SELECTOR_alertViewCancel, alertViewCancelIMPPointer.fp, "v@:@");
+      ObjC.class_addMethod(this._classID, ObjC.getSelector("alertViewCancel:"), alertViewCancelIMPPointer.fp, "v@:@");
       alertViewCancelIMPPointer.Dispose();
       // alertViewShouldEnableFirstOtherButton:
       ObjC.IMPCastHelper<ObjC._Types.objc_bool__objc_object___objc_selector_> alertViewShouldEnableFirstOtherButtonIMPPointer = new ObjC.IMPCastHelper<ObjC._Types.objc_bool__objc_object___objc_selector_>();
 			alertViewShouldEnableFirstOtherButtonIMPPointer.d = __alertViewShouldEnableFirstOtherButton__handler_hook;
-      IntPtr _OBJC_SELECTOR_alertViewShouldEnableFirstOtherButton = ObjC.getSelector("alertViewShouldEnableFirstOtherButton:");
-      ObjC.class_addMethod(this._classID, _OBJC_SELECTOR_alertViewShouldEnableFirstOtherButton, alertViewShouldEnableFirstOtherButtonIMPPointer.fp, "c@:@");
+      ObjC.class_addMethod(this._classID, ObjC.getSelector("alertViewShouldEnableFirstOtherButton:"), alertViewShouldEnableFirstOtherButtonIMPPointer.fp, "c@:@");
       alertViewShouldEnableFirstOtherButtonIMPPointer.Dispose();
       // didPresentAlertView:
       ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector_> didPresentAlertViewIMPPointer = new ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector_>();
 			didPresentAlertViewIMPPointer.d = __didPresentAlertView__handler_hook;
-      IntPtr _OBJC_SELECTOR_didPresentAlertView = ObjC.getSelector("didPresentAlertView:");
-      ObjC.class_addMethod(this._classID, _OBJC_SELECTOR_didPresentAlertView, didPresentAlertViewIMPPointer.fp, "v@:@");
+      ObjC.class_addMethod(this._classID, ObjC.getSelector("didPresentAlertView:"), didPresentAlertViewIMPPointer.fp, "v@:@");
       didPresentAlertViewIMPPointer.Dispose();
       // willPresentAlertView:
       ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector_> willPresentAlertViewIMPPointer = new ObjC.IMPCastHelper<ObjC._Types.void__objc_object___objc_selector_>();
 			willPresentAlertViewIMPPointer.d = __willPresentAlertView__handler_hook;
-      IntPtr _OBJC_SELECTOR_willPresentAlertView = ObjC.getSelector("willPresentAlertView:");
-      ObjC.class_addMethod(this._classID, _OBJC_SELECTOR_willPresentAlertView, willPresentAlertViewIMPPointer.fp, "v@:@");
+      ObjC.class_addMethod(this._classID, ObjC.getSelector("willPresentAlertView:"), willPresentAlertViewIMPPointer.fp, "v@:@");
       willPresentAlertViewIMPPointer.Dispose();
     }
 

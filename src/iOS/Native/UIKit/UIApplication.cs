@@ -56,8 +56,8 @@ namespace TELREVIK.iOS.Native.UIKit
     #region Class properties
     
     static UIApplication() {
-      _app = (UIApplication) (new UIApplication(
-                                new _NewHelper(UP_UIApplication_sharedApplication())));
+      _app = new UIApplication(
+                                new _NewHelper(UP_UIApplication_sharedApplication()));
     }
     
     public static UIApplication sharedApplication { get { return _app; } }
@@ -87,7 +87,7 @@ namespace TELREVIK.iOS.Native.UIKit
     
     public virtual UIWindow keyWindow {
       get {
-        return (UIWindow) new UIWindow(
+        return new UIWindow(
           new _NewHelper(UP_UIApplication_get_keyWindow(_uuid)));
       }
     }

@@ -304,8 +304,7 @@ internal class _UIImagePickerControllerDelegate : UIImagePickerControllerDelegat
 	{
 		if(PickingFinished != null)
 		{
-			var e = new DidFinishPickingMediaWithInfoEventArgs(info);
-			PickingFinished(picker, e);
+			PickingFinished(picker, new DidFinishPickingMediaWithInfoEventArgs(info));
 		}
 	}
 	

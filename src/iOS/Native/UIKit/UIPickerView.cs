@@ -191,8 +191,7 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		public virtual void ReloadAllComponents()
 		{
-			object @lock = this._lock;
-			lock (@lock)
+			lock (this._lock)
 			{
 				this._CheckStatus();
 				this._RemoveAllRetObj();
@@ -229,8 +228,7 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		public virtual void ReloadComponent(int component)
 		{
-			object @lock = this._lock;
-			lock (@lock)
+			lock (this._lock)
 			{
 				this._CheckStatus();
 				this._RemoveAllRetObj();
@@ -267,8 +265,7 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		public virtual void SelectRow(int row, int component, bool animated)
 		{
-			object @lock = this._lock;
-			lock (@lock)
+			lock (this._lock)
 			{
 				this._CheckStatus();
 				this._RemoveAllRetObj();

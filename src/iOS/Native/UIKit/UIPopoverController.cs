@@ -169,8 +169,7 @@ namespace TELREVIK.iOS.Native.UIKit
 		
 		public virtual void DismissPopover(bool animated)
 		{
-			object @lock = this._lock;
-			lock (@lock)
+			lock (this._lock)
 			{
 				this._CheckStatus();
 				this._RemoveAllRetObj();
@@ -207,8 +206,7 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		public virtual void PresentPopover(Rect rect, UIView view, UIPopoverArrowDirection arrowDirections, bool animated)
 		{
-			object @lock = this._lock;
-			lock (@lock)
+			lock (this._lock)
 			{
 				this._CheckStatus();
 				this._RemoveAllRetObj();
@@ -245,8 +243,7 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		public virtual void SetContentViewController(UIViewController viewController, bool animated)
 		{
-			object @lock = this._lock;
-			lock (@lock)
+			lock (this._lock)
 			{
 				this._CheckStatus();
 				this._RemoveAllRetObj();
@@ -283,8 +280,7 @@ namespace TELREVIK.iOS.Native.UIKit
 
 		public virtual void SetPopoverContentSize(Size size, bool animated)
 		{
-			object @lock = this._lock;
-			lock (@lock)
+			lock (this._lock)
 			{
 				this._CheckStatus();
 				this._RemoveAllRetObj();
