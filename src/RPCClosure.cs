@@ -9,7 +9,7 @@ namespace TELREVIK {
   public class RPCClosure {
     readonly Type[] _types;
     readonly Delegate[] _converters;
-    int _retained;
+    int _retainCount;
     bool _called;
 
     public string UUID { get; private set; }
@@ -34,12 +34,12 @@ namespace TELREVIK {
 
     // kept for every call while retained (enumeration blocks)
     public void Retain() {
-      _retained++;
+      _retainCount++;
     }
 
     // once released, the device is done with the block after its one call (result and completion blocks)
     public void Release() {
-      if (--_retained > 0)
+      if (--_retainCount > 0)
         return;
       if (_called)
         _CallbackCache._Remove(UUID);

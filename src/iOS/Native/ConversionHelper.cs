@@ -22,10 +22,10 @@ namespace TELREVIK.iOS.Native
 			if (value == null || value is string)
 				return (string)value;
 			var obj = value as _IosBaseClass;
-			return obj != null ? obj.Uuid : JsonConvert.SerializeObject(value, s_uuids);
+			return obj != null ? obj.Uuid : JsonConvert.SerializeObject(value, s_uuidConverter);
 		}
 
-		static readonly UuidConverter s_uuids = new UuidConverter();
+		static readonly UuidConverter s_uuidConverter = new UuidConverter();
 
 		class UuidConverter : JsonConverter<_IosBaseClass>
 		{

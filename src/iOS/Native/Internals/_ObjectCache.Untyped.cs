@@ -14,8 +14,8 @@ namespace TELREVIK.iOS.Native.Internals
       var known = _Known(uuid);
       if (known != null || string.IsNullOrEmpty(uuid))
         return known;
-      var native = _Serializer._TypeOf(UP_NSObject_className(uuid));
-      return _Wrap(uuid, native ?? typeof(NSObject), native);
+      var nativeType = _Serializer._TypeOf(UP_NSObject_className(uuid));
+      return _Wrap(uuid, nativeType ?? typeof(NSObject), nativeType);
     }
 
     // whether a value from native is one of its objects

@@ -85,8 +85,8 @@ namespace TELREVIK.iOS.Native.Internals
     }
 
     // a new wrapper of a uuid: of the device's class where that is the asked type or derives from it, else of the asked type
-    static _IosBaseClass _Wrap(string uuid, Type type, Type native) {
-      var constructor = (native != null && type.IsAssignableFrom(native) ? _WrapperConstructor(native) : null) ?? _WrapperConstructor(type);
+    static _IosBaseClass _Wrap(string uuid, Type type, Type nativeType) {
+      var constructor = (nativeType != null && type.IsAssignableFrom(nativeType) ? _WrapperConstructor(nativeType) : null) ?? _WrapperConstructor(type);
       if (constructor == null)
         return null;
       return (_IosBaseClass)constructor.Invoke(new object[] { _IosBaseClass._newHelper, uuid });
