@@ -44,7 +44,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		UseProtocolCachePolicy = 0,
 		ReloadIgnoringLocalCacheData = 1,
 		ReloadIgnoringLocalAndRemoteCacheData = 4,
-		ReloadIgnoringCacheData = 1,
+		ReloadIgnoringCacheData = ReloadIgnoringLocalCacheData,
 		ReturnCacheDataElseLoad = 2,
 		ReturnCacheDataDontLoad = 3,
 		ReloadRevalidatingCacheData = 5,

@@ -224,7 +224,7 @@ namespace TELREVIK.iOS.Native.Foundation {
         public NSNumberFormatter (Internals._IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid) {}
 
         /// <summary>
-        /// Allocates and initializes a new instance of <c>NSNumberFormatter</c> (<c>UINSNumberFormatter</c> on the native side).
+        /// Allocates and initializes a new instance of <c>NSNumberFormatter</c>.
         /// </summary>
         public NSNumberFormatter() : base(Internals._IosBaseClass._NewHelper.Instance) { }
         #endregion

@@ -17,7 +17,7 @@ namespace TELREVIK.iOS.Native.Foundation {
         public NSOperationQueue (Internals._IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid) {}
 
         /// <summary>
-        /// Allocates and initializes a new instance of <c>NSOperationQueue</c> (<c>UINSOperationQueue</c> on the native side).
+        /// Allocates and initializes a new instance of <c>NSOperationQueue</c>.
         /// </summary>
         public NSOperationQueue() : base(Internals._IosBaseClass._NewHelper.Instance) { }
         #endregion

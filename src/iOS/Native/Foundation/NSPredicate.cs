@@ -31,7 +31,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public NSPredicate (Internals._IosBaseClass._NewHelper helper, string uuid) : base(helper, uuid) {}
 
 		/// <summary>
-		/// Allocates and initializes a new instance of <c>NSPredicate</c> (<c>UINSPredicate</c> on the native side).
+		/// Allocates and initializes a new instance of <c>NSPredicate</c>.
 		/// </summary>
 		public NSPredicate() : base(Internals._IosBaseClass._NewHelper.Instance) { }
 		#endregion

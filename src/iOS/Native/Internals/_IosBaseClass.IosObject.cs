@@ -4,7 +4,7 @@ using System.Text;
 using TELREVIK.iOS.Native.Foundation;
 
 namespace TELREVIK.iOS.Native.Internals {
-  // The _Ios… and CoreExtras dialects' names, each reaching the one runtime.
+  // What the _Ios… and CoreExtras wrappers call: the _IosObject view of a wrapper, notification handlers, block delegates.
   public partial class _IosBaseClass : _IosObject {
     string _IosObject._uuid { get { return _uuid; } }
 

@@ -5,7 +5,7 @@ using TELREVIK.Common;
 using UnityEngine;
 
 namespace TELREVIK.iOS.Native.Internals {
-  // what the IosHelper dialect of the UIKit wrappers calls around each native call
+  // what the UIKit wrappers call around their native calls: a lock, kept references, the peer's status and release, a frame
   public partial class _IosBaseClass {
 
     [DllImport("__Internal", EntryPoint="UP_UIView_alloc_initWithFrame_")]

@@ -21,7 +21,7 @@ namespace TELREVIK.iOS.Native.Internals {
       _InitImplementedMethods();
     }
 
-    // the native side the ObjC dialect adds methods to: each delegate's own peer
+    // the native side ObjC.class_addMethod adds methods to: each delegate's own peer
     protected string _classID { get { return _uuid; } }
 
     // native learns which callback answers a selector of the delegate

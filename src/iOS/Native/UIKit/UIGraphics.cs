@@ -37,14 +37,14 @@ namespace TELREVIK.iOS.Native.UIKit
             UP_UIGraphics_UIGraphicsBeginImageContext(_FromSize(size));
         }
 
-        /// <summary>
-        /// Removes the current bitmap-based graphics context from the top of the stack.
-        /// </summary>
-        /// <link>https://developer.apple.com/documentation/uikit/1623909-uigraphicsendimagecontext</link>
         public static CGContext GetCurrentContext() { return RuntimeHelper.ObjectRef<CGContext>(UP_UIGraphics_UIGraphicsGetCurrentContext()); }
 
         public static UIImage GetImageFromCurrentImageContext() { return RuntimeHelper.ObjectRef<UIImage>(UP_UIGraphics_UIGraphicsGetImageFromCurrentImageContext()); }
 
+        /// <summary>
+        /// Removes the current bitmap-based graphics context from the top of the stack.
+        /// </summary>
+        /// <link>https://developer.apple.com/documentation/uikit/1623909-uigraphicsendimagecontext</link>
         public static void EndImageContext()
         {
             UP_UIGraphics_UIGraphicsEndImageContext();
