@@ -31,11 +31,7 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		
 		public virtual bool editable {
 			get {
-				bool outVar;
-
-				outVar = UP_ALAsset_get_editable(UUID);
-				
-				return outVar;
+				return UP_ALAsset_get_editable(UUID);
 			}
 		}
 
@@ -49,13 +45,9 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		
 		public virtual ALAsset originalAsset {
 			get {
-				string outVarUUID;
-				ALAsset outVar;
-
-				outVarUUID = UP_ALAsset_get_originalAsset(UUID);
-				UPObject.TryGetObject(outVarUUID, out outVar);
-				
-				return outVar;
+				ALAsset asset;
+				UPObject.TryGetObject(UP_ALAsset_get_originalAsset(UUID), out asset);
+				return asset;
 			}
 		}
 
@@ -83,29 +75,21 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAsset_setImageData_metadata_completionBlock_(string objUuid, string imageData, string metadata, string completionBlock);
 		
 		public virtual void SetImageData(NSData imageData, Dictionary<object, object> metadata, Action<NSURL, NSError> completionBlock) {
-			string completionBlockUUID;
-			string imageDataUUID;
-			string metadataUUID;
 			RPCClosure<Action<NSURL, NSError>, string, string> completionBlockWrap;
 			
-			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String outVar) {
-				NSURL outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
-			}, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String assetURLUuid) {
+				NSURL assetURL;
+				UPObject.TryGetObject(assetURLUuid,out assetURL);
+				return assetURL;
+			}, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			completionBlockUUID = completionBlockWrap.UUID;
-			imageDataUUID = imageData.UUID;
-			metadataUUID = (metadata).ToPlistUUID();
-			completionBlockUUID = completionBlockWrap.UUID;
 			completionBlockWrap.Retain();
 
 			
-			UP_ALAsset_setImageData_metadata_completionBlock_(UUID, imageDataUUID, metadataUUID, completionBlockUUID);
-			completionBlockUUID = completionBlockWrap.UUID;
+			UP_ALAsset_setImageData_metadata_completionBlock_(UUID, imageData.UUID, metadata.ToPlistUUID(), completionBlockWrap.UUID);
 			completionBlockWrap.Release();
 		}
 
@@ -114,28 +98,21 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAsset_setVideoAtPath_completionBlock_(string objUuid, string videoPathURL, string completionBlock);
 		
 		public virtual void SetVideoAtPath(NSURL videoPathURL, Action<NSURL, NSError> completionBlock) {
-			string completionBlockUUID;
-			string videoPathURLUUID;
 			RPCClosure<Action<NSURL, NSError>, string, string> completionBlockWrap;
 			
-			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String outVar) {
-				NSURL outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
-			}, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String assetURLUuid) {
+				NSURL assetURL;
+				UPObject.TryGetObject(assetURLUuid,out assetURL);
+				return assetURL;
+			}, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			completionBlockUUID = completionBlockWrap.UUID;
-			completionBlockUUID = completionBlockWrap.UUID;
-			videoPathURLUUID = videoPathURL.UUID;
-			completionBlockUUID = completionBlockWrap.UUID;
 			completionBlockWrap.Retain();
 
 			
-			UP_ALAsset_setVideoAtPath_completionBlock_(UUID, videoPathURLUUID, completionBlockUUID);
-			completionBlockUUID = completionBlockWrap.UUID;
+			UP_ALAsset_setVideoAtPath_completionBlock_(UUID, videoPathURL.UUID, completionBlockWrap.UUID);
 			completionBlockWrap.Release();
 		}
 
@@ -154,29 +131,21 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAsset_writeModifiedImageDataToSavedPhotosAlbum_metadata_completionBlock_(string objUuid, string imageData, string metadata, string completionBlock);
 		
 		public virtual void WriteModifiedImageDataToSavedPhotosAlbum(NSData imageData, Dictionary<object, object> metadata, Action<NSURL, NSError> completionBlock) {
-			string completionBlockUUID;
-			string imageDataUUID;
-			string metadataUUID;
 			RPCClosure<Action<NSURL, NSError>, string, string> completionBlockWrap;
 			
-			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String outVar) {
-				NSURL outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
-			}, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String assetURLUuid) {
+				NSURL assetURL;
+				UPObject.TryGetObject(assetURLUuid,out assetURL);
+				return assetURL;
+			}, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			completionBlockUUID = completionBlockWrap.UUID;
-			imageDataUUID = imageData.UUID;
-			metadataUUID = (metadata).ToPlistUUID();
-			completionBlockUUID = completionBlockWrap.UUID;
 			completionBlockWrap.Retain();
 
 			
-			UP_ALAsset_writeModifiedImageDataToSavedPhotosAlbum_metadata_completionBlock_(UUID, imageDataUUID, metadataUUID, completionBlockUUID);
-			completionBlockUUID = completionBlockWrap.UUID;
+			UP_ALAsset_writeModifiedImageDataToSavedPhotosAlbum_metadata_completionBlock_(UUID, imageData.UUID, metadata.ToPlistUUID(), completionBlockWrap.UUID);
 			completionBlockWrap.Release();
 		}
 
@@ -185,28 +154,21 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAsset_writeModifiedVideoAtPathToSavedPhotosAlbum_completionBlock_(string objUuid, string videoPathURL, string completionBlock);
 		
 		public virtual void WriteModifiedVideoAtPathToSavedPhotosAlbum(NSURL videoPathURL, Action<NSURL, NSError> completionBlock) {
-			string completionBlockUUID;
-			string videoPathURLUUID;
 			RPCClosure<Action<NSURL, NSError>, string, string> completionBlockWrap;
 			
-			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String outVar) {
-				NSURL outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
-			}, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String assetURLUuid) {
+				NSURL assetURL;
+				UPObject.TryGetObject(assetURLUuid,out assetURL);
+				return assetURL;
+			}, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			completionBlockUUID = completionBlockWrap.UUID;
-			completionBlockUUID = completionBlockWrap.UUID;
-			videoPathURLUUID = videoPathURL.UUID;
-			completionBlockUUID = completionBlockWrap.UUID;
 			completionBlockWrap.Retain();
 
 			
-			UP_ALAsset_writeModifiedVideoAtPathToSavedPhotosAlbum_completionBlock_(UUID, videoPathURLUUID, completionBlockUUID);
-			completionBlockUUID = completionBlockWrap.UUID;
+			UP_ALAsset_writeModifiedVideoAtPathToSavedPhotosAlbum_completionBlock_(UUID, videoPathURL.UUID, completionBlockWrap.UUID);
 			completionBlockWrap.Release();
 		}
 

@@ -16,8 +16,8 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern string UP_ALAssetsFilter_allAssets();
 		
 		public static ALAssetsFilter AllAssets() {
-			UPObject.TryGetObject(UP_ALAssetsFilter_allAssets(), out ALAssetsFilter outVar);
-			return outVar;
+			UPObject.TryGetObject(UP_ALAssetsFilter_allAssets(), out ALAssetsFilter filter);
+			return filter;
 		}
 
 		
@@ -26,8 +26,8 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern string UP_ALAssetsFilter_allPhotos();
 		
 		public static ALAssetsFilter AllPhotos() {
-			UPObject.TryGetObject(UP_ALAssetsFilter_allPhotos(), out ALAssetsFilter outVar);
-			return outVar;
+			UPObject.TryGetObject(UP_ALAssetsFilter_allPhotos(), out ALAssetsFilter filter);
+			return filter;
 		}
 
 		
@@ -36,8 +36,8 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern string UP_ALAssetsFilter_allVideos();
 		
 		public static ALAssetsFilter AllVideos() {
-			UPObject.TryGetObject(UP_ALAssetsFilter_allVideos(), out ALAssetsFilter outVar);
-			return outVar;
+			UPObject.TryGetObject(UP_ALAssetsFilter_allVideos(), out ALAssetsFilter filter);
+			return filter;
 		}
 
 	}

@@ -22,11 +22,7 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		
 		public virtual bool editable {
 			get {
-				bool outVar;
-
-				outVar = UP_ALAssetsGroup_get_editable(UUID);
-				
-				return outVar;
+				return UP_ALAssetsGroup_get_editable(UUID);
 			}
 		}
 
@@ -45,20 +41,15 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsGroup_enumerateAssetsAtIndexes_options_usingBlock_(string objUuid, string indexSet, uint options, string enumerationBlock);
 		
 		public virtual void EnumerateAssetsAtIndexes(NSIndexSet indexSet, NSEnumerationOptions options, Action<ALAsset, uint, bool> enumerationBlock) {
-			string enumerationBlockUUID;
-			string indexSetUUID;
 			RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool> enumerationBlockWrap;
 			
-			enumerationBlockWrap = new RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool>(enumerationBlock, delegate(System.String outVar) {
-				ALAsset outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
+			enumerationBlockWrap = new RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool>(enumerationBlock, delegate(System.String assetUuid) {
+				ALAsset asset;
+				UPObject.TryGetObject(assetUuid,out asset);
+				return asset;
 			}, null, null);
-			enumerationBlockUUID = enumerationBlockWrap.UUID;
-			indexSetUUID = indexSet.UUID;
-			enumerationBlockUUID = enumerationBlockWrap.UUID;
 			enumerationBlockWrap.Retain();
-			UP_ALAssetsGroup_enumerateAssetsAtIndexes_options_usingBlock_(UUID, indexSetUUID, (uint)(options), enumerationBlockUUID);
+			UP_ALAssetsGroup_enumerateAssetsAtIndexes_options_usingBlock_(UUID, indexSet.UUID, (uint)(options), enumerationBlockWrap.UUID);
 		}
 
 		
@@ -66,18 +57,15 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsGroup_enumerateAssetsUsingBlock_(string objUuid, string enumerationBlock);
 		
 		public virtual void EnumerateAssetsUsingBlock(Action<ALAsset, uint, bool> enumerationBlock) {
-			string enumerationBlockUUID;
 			RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool> enumerationBlockWrap;
 			
-			enumerationBlockWrap = new RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool>(enumerationBlock, delegate(System.String outVar) {
-				ALAsset outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
+			enumerationBlockWrap = new RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool>(enumerationBlock, delegate(System.String assetUuid) {
+				ALAsset asset;
+				UPObject.TryGetObject(assetUuid,out asset);
+				return asset;
 			}, null, null);
-			enumerationBlockUUID = enumerationBlockWrap.UUID;
-			enumerationBlockUUID = enumerationBlockWrap.UUID;
 			enumerationBlockWrap.Retain();
-			UP_ALAssetsGroup_enumerateAssetsUsingBlock_(UUID, enumerationBlockUUID);
+			UP_ALAssetsGroup_enumerateAssetsUsingBlock_(UUID, enumerationBlockWrap.UUID);
 		}
 
 		
@@ -85,18 +73,15 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsGroup_enumerateAssetsWithOptions_usingBlock_(string objUuid, uint options, string enumerationBlock);
 		
 		public virtual void EnumerateAssets(NSEnumerationOptions options, Action<ALAsset, uint, bool> enumerationBlock) {
-			string enumerationBlockUUID;
 			RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool> enumerationBlockWrap;
 			
-			enumerationBlockWrap = new RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool>(enumerationBlock, delegate(System.String outVar) {
-				ALAsset outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
+			enumerationBlockWrap = new RPCClosure<Action<ALAsset, uint, bool>, string, uint, bool>(enumerationBlock, delegate(System.String assetUuid) {
+				ALAsset asset;
+				UPObject.TryGetObject(assetUuid,out asset);
+				return asset;
 			}, null, null);
-			enumerationBlockUUID = enumerationBlockWrap.UUID;
-			enumerationBlockUUID = enumerationBlockWrap.UUID;
 			enumerationBlockWrap.Retain();
-			UP_ALAssetsGroup_enumerateAssetsWithOptions_usingBlock_(UUID, (uint)(options), enumerationBlockUUID);
+			UP_ALAssetsGroup_enumerateAssetsWithOptions_usingBlock_(UUID, (uint)(options), enumerationBlockWrap.UUID);
 		}
 
 		
@@ -114,10 +99,7 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsGroup_setAssetsFilter_(string objUuid, string filter);
 		
 		public virtual void SetAssetsFilter(ALAssetsFilter filter) {
-			string filterUUID;
-			if (filter == null) filterUUID = null;
-			else filterUUID = filter.UUID;
-			UP_ALAssetsGroup_setAssetsFilter_(UUID, filterUUID);
+			UP_ALAssetsGroup_setAssetsFilter_(UUID, (filter == null) ? null : filter.UUID);
 		}
 
 		[DllImport ("__Internal")]

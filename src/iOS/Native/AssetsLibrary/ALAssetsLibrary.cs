@@ -39,33 +39,24 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsLibrary_addAssetsGroupAlbumWithName_resultBlock_failureBlock_(string objUuid, string name, string resultBlock, string failureBlock);
 		
 		public virtual void AddAssetsGroupAlbum(string name, Action<ALAssetsGroup> resultBlock, Action<NSError> failureBlock) {
-			string failureBlockUUID;
-			string nameUUID;
-			string resultBlockUUID;
 			RPCClosure<Action<ALAssetsGroup>, string> resultBlockWrap;
 			RPCClosure<Action<NSError>, string> failureBlockWrap;
 			
-			resultBlockWrap = new RPCClosure<Action<ALAssetsGroup>, string>(resultBlock, delegate(System.String outVar) {
-				ALAssetsGroup outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
+			resultBlockWrap = new RPCClosure<Action<ALAssetsGroup>, string>(resultBlock, delegate(System.String groupUuid) {
+				ALAssetsGroup group;
+				UPObject.TryGetObject(groupUuid,out group);
+				return group;
 			});
-			failureBlockWrap = new RPCClosure<Action<NSError>, string>(failureBlock, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			failureBlockWrap = new RPCClosure<Action<NSError>, string>(failureBlock, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			failureBlockUUID = failureBlockWrap.UUID;
-			nameUUID = name.ToPlistUUID();
-			resultBlockUUID = resultBlockWrap.UUID;
-			failureBlockUUID = failureBlockWrap.UUID;
 			resultBlockWrap.Retain();
 			failureBlockWrap.Retain();
 
 			
-			UP_ALAssetsLibrary_addAssetsGroupAlbumWithName_resultBlock_failureBlock_(UUID, nameUUID, resultBlockUUID, failureBlockUUID);
-			resultBlockUUID = resultBlockWrap.UUID;
-			failureBlockUUID = failureBlockWrap.UUID;
+			UP_ALAssetsLibrary_addAssetsGroupAlbumWithName_resultBlock_failureBlock_(UUID, name.ToPlistUUID(), resultBlockWrap.UUID, failureBlockWrap.UUID);
 			resultBlockWrap.Release();
 			failureBlockWrap.Release();
 		}
@@ -75,33 +66,24 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsLibrary_assetForURL_resultBlock_failureBlock_(string objUuid, string assetURL, string resultBlock, string failureBlock);
 		
 		public virtual void Asset(NSURL assetURL, Action<ALAsset> resultBlock, Action<NSError> failureBlock) {
-			string assetURLUUID;
-			string failureBlockUUID;
-			string resultBlockUUID;
 			RPCClosure<Action<ALAsset>, string> resultBlockWrap;
 			RPCClosure<Action<NSError>, string> failureBlockWrap;
 			
-			resultBlockWrap = new RPCClosure<Action<ALAsset>, string>(resultBlock, delegate(System.String outVar) {
-				ALAsset outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
+			resultBlockWrap = new RPCClosure<Action<ALAsset>, string>(resultBlock, delegate(System.String assetUuid) {
+				ALAsset asset;
+				UPObject.TryGetObject(assetUuid,out asset);
+				return asset;
 			});
-			failureBlockWrap = new RPCClosure<Action<NSError>, string>(failureBlock, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			failureBlockWrap = new RPCClosure<Action<NSError>, string>(failureBlock, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			failureBlockUUID = failureBlockWrap.UUID;
-			assetURLUUID = assetURL.UUID;
-			resultBlockUUID = resultBlockWrap.UUID;
-			failureBlockUUID = failureBlockWrap.UUID;
 			resultBlockWrap.Retain();
 			failureBlockWrap.Retain();
 
 			
-			UP_ALAssetsLibrary_assetForURL_resultBlock_failureBlock_(UUID, assetURLUUID, resultBlockUUID, failureBlockUUID);
-			resultBlockUUID = resultBlockWrap.UUID;
-			failureBlockUUID = failureBlockWrap.UUID;
+			UP_ALAssetsLibrary_assetForURL_resultBlock_failureBlock_(UUID, assetURL.UUID, resultBlockWrap.UUID, failureBlockWrap.UUID);
 			resultBlockWrap.Release();
 			failureBlockWrap.Release();
 		}
@@ -112,27 +94,22 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsLibrary_enumerateGroupsWithTypes_usingBlock_failureBlock_(string objUuid, uint types, string enumerationBlock, string failureBlock);
 		
 		public virtual void EnumerateGroups(uint types, Action<ALAssetsGroup, bool> enumerationBlock, Action<NSError> failureBlock) {
-			string enumerationBlockUUID;
-			string failureBlockUUID;
 			RPCClosure<Action<ALAssetsGroup, bool>, string, bool> enumerationBlockWrap;
 			RPCClosure<Action<NSError>, string> failureBlockWrap;
 			
-			enumerationBlockWrap = new RPCClosure<Action<ALAssetsGroup, bool>, string, bool>(enumerationBlock, delegate(System.String outVar) {
-				ALAssetsGroup outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
+			enumerationBlockWrap = new RPCClosure<Action<ALAssetsGroup, bool>, string, bool>(enumerationBlock, delegate(System.String groupUuid) {
+				ALAssetsGroup group;
+				UPObject.TryGetObject(groupUuid,out group);
+				return group;
 			}, null);
-			failureBlockWrap = new RPCClosure<Action<NSError>, string>(failureBlock, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			failureBlockWrap = new RPCClosure<Action<NSError>, string>(failureBlock, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			failureBlockUUID = failureBlockWrap.UUID;
-			enumerationBlockUUID = enumerationBlockWrap.UUID;
-			failureBlockUUID = failureBlockWrap.UUID;
 			enumerationBlockWrap.Retain();
 			failureBlockWrap.Retain();
-			UP_ALAssetsLibrary_enumerateGroupsWithTypes_usingBlock_failureBlock_(UUID, types, enumerationBlockUUID, failureBlockUUID);
+			UP_ALAssetsLibrary_enumerateGroupsWithTypes_usingBlock_failureBlock_(UUID, types, enumerationBlockWrap.UUID, failureBlockWrap.UUID);
 		}
 
 		
@@ -141,33 +118,24 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsLibrary_groupForURL_resultBlock_failureBlock_(string objUuid, string groupURL, string resultBlock, string failureBlock);
 		
 		public virtual void Group(NSURL groupURL, Action<ALAssetsGroup> resultBlock, Action<NSError> failureBlock) {
-			string failureBlockUUID;
-			string groupURLUUID;
-			string resultBlockUUID;
 			RPCClosure<Action<ALAssetsGroup>, string> resultBlockWrap;
 			RPCClosure<Action<NSError>, string> failureBlockWrap;
 			
-			resultBlockWrap = new RPCClosure<Action<ALAssetsGroup>, string>(resultBlock, delegate(System.String outVar) {
-				ALAssetsGroup outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
+			resultBlockWrap = new RPCClosure<Action<ALAssetsGroup>, string>(resultBlock, delegate(System.String groupUuid) {
+				ALAssetsGroup group;
+				UPObject.TryGetObject(groupUuid,out group);
+				return group;
 			});
-			failureBlockWrap = new RPCClosure<Action<NSError>, string>(failureBlock, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			failureBlockWrap = new RPCClosure<Action<NSError>, string>(failureBlock, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			failureBlockUUID = failureBlockWrap.UUID;
-			groupURLUUID = groupURL.UUID;
-			resultBlockUUID = resultBlockWrap.UUID;
-			failureBlockUUID = failureBlockWrap.UUID;
 			resultBlockWrap.Retain();
 			failureBlockWrap.Retain();
 
 			
-			UP_ALAssetsLibrary_groupForURL_resultBlock_failureBlock_(UUID, groupURLUUID, resultBlockUUID, failureBlockUUID);
-			resultBlockUUID = resultBlockWrap.UUID;
-			failureBlockUUID = failureBlockWrap.UUID;
+			UP_ALAssetsLibrary_groupForURL_resultBlock_failureBlock_(UUID, groupURL.UUID, resultBlockWrap.UUID, failureBlockWrap.UUID);
 			resultBlockWrap.Release();
 			failureBlockWrap.Release();
 		}
@@ -185,29 +153,21 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsLibrary_writeImageDataToSavedPhotosAlbum_metadata_completionBlock_(string objUuid, string imageData, string metadata, string completionBlock);
 		
 		public virtual void WriteImageDataToSavedPhotosAlbum(NSData imageData, Dictionary<object, object> metadata, Action<NSURL, NSError> completionBlock) {
-			string completionBlockUUID;
-			string imageDataUUID;
-			string metadataUUID;
 			RPCClosure<Action<NSURL, NSError>, string, string> completionBlockWrap;
 			
-			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String outVar) {
-				NSURL outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
-			}, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String assetURLUuid) {
+				NSURL assetURL;
+				UPObject.TryGetObject(assetURLUuid,out assetURL);
+				return assetURL;
+			}, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			completionBlockUUID = completionBlockWrap.UUID;
-			imageDataUUID = imageData.UUID;
-			metadataUUID = (metadata).ToPlistUUID();
-			completionBlockUUID = completionBlockWrap.UUID;
 			completionBlockWrap.Retain();
 
 			
-			UP_ALAssetsLibrary_writeImageDataToSavedPhotosAlbum_metadata_completionBlock_(UUID, imageDataUUID, metadataUUID, completionBlockUUID);
-			completionBlockUUID = completionBlockWrap.UUID;
+			UP_ALAssetsLibrary_writeImageDataToSavedPhotosAlbum_metadata_completionBlock_(UUID, imageData.UUID, metadata.ToPlistUUID(), completionBlockWrap.UUID);
 			completionBlockWrap.Release();
 		}
 
@@ -216,29 +176,21 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsLibrary_writeImageToSavedPhotosAlbum_metadata_completionBlock_(string objUuid, string imageRef, string metadata, string completionBlock);
 		
 		public virtual void WriteImageToSavedPhotosAlbum(CGImage imageRef, Dictionary<object, object> metadata, Action<NSURL, NSError> completionBlock) {
-			string completionBlockUUID;
-			string imageRefUUID;
-			string metadataUUID;
 			RPCClosure<Action<NSURL, NSError>, string, string> completionBlockWrap;
 			
-			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String outVar) {
-				NSURL outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
-			}, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String assetURLUuid) {
+				NSURL assetURL;
+				UPObject.TryGetObject(assetURLUuid,out assetURL);
+				return assetURL;
+			}, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			completionBlockUUID = completionBlockWrap.UUID;
-			imageRefUUID = imageRef.UUID;
-			metadataUUID = (metadata).ToPlistUUID();
-			completionBlockUUID = completionBlockWrap.UUID;
 			completionBlockWrap.Retain();
 
 			
-			UP_ALAssetsLibrary_writeImageToSavedPhotosAlbum_metadata_completionBlock_(UUID, imageRefUUID, metadataUUID, completionBlockUUID);
-			completionBlockUUID = completionBlockWrap.UUID;
+			UP_ALAssetsLibrary_writeImageToSavedPhotosAlbum_metadata_completionBlock_(UUID, imageRef.UUID, metadata.ToPlistUUID(), completionBlockWrap.UUID);
 			completionBlockWrap.Release();
 		}
 
@@ -247,29 +199,21 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsLibrary_writeImageToSavedPhotosAlbum_orientation_completionBlock_(string objUuid, string imageRef, int orientation, string completionBlock);
 		
 		public virtual void WriteImageToSavedPhotosAlbum(CGImage imageRef, ALAssetOrientation orientation, Action<NSURL, NSError> completionBlock) {
-			string completionBlockUUID;
-			string imageRefUUID;
-			int orientationFlag;
 			RPCClosure<Action<NSURL, NSError>, string, string> completionBlockWrap;
 			
-			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String outVar) {
-				NSURL outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
-			}, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String assetURLUuid) {
+				NSURL assetURL;
+				UPObject.TryGetObject(assetURLUuid,out assetURL);
+				return assetURL;
+			}, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			completionBlockUUID = completionBlockWrap.UUID;
-			imageRefUUID = imageRef.UUID;
-			orientationFlag = (int)(orientation);
-			completionBlockUUID = completionBlockWrap.UUID;
 			completionBlockWrap.Retain();
 
 			
-			UP_ALAssetsLibrary_writeImageToSavedPhotosAlbum_orientation_completionBlock_(UUID, imageRefUUID, orientationFlag, completionBlockUUID);
-			completionBlockUUID = completionBlockWrap.UUID;
+			UP_ALAssetsLibrary_writeImageToSavedPhotosAlbum_orientation_completionBlock_(UUID, imageRef.UUID, (int)orientation, completionBlockWrap.UUID);
 			completionBlockWrap.Release();
 		}
 
@@ -278,28 +222,21 @@ namespace TELREVIK.iOS.Native.AssetsLibrary {
 		protected static extern void UP_ALAssetsLibrary_writeVideoAtPathToSavedPhotosAlbum_completionBlock_(string objUuid, string videoPathURL, string completionBlock);
 		
 		public virtual void WriteVideoAtPathToSavedPhotosAlbum(NSURL videoPathURL, Action<NSURL, NSError> completionBlock) {
-			string completionBlockUUID;
-			string videoPathURLUUID;
 			RPCClosure<Action<NSURL, NSError>, string, string> completionBlockWrap;
 			
-			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String outVar) {
-				NSURL outVarConverted;
-				UPObject.TryGetObject(outVar,out outVarConverted);
-				return outVarConverted;
-			}, delegate(System.String outVar2) {
-				NSError outVar2Converted;
-				UPObject.TryGetObject(outVar2,out outVar2Converted);
-				return outVar2Converted;
+			completionBlockWrap = new RPCClosure<Action<NSURL, NSError>, string, string>(completionBlock, delegate(System.String assetURLUuid) {
+				NSURL assetURL;
+				UPObject.TryGetObject(assetURLUuid,out assetURL);
+				return assetURL;
+			}, delegate(System.String errorUuid) {
+				NSError error;
+				UPObject.TryGetObject(errorUuid,out error);
+				return error;
 			});
-			completionBlockUUID = completionBlockWrap.UUID;
-			completionBlockUUID = completionBlockWrap.UUID;
-			videoPathURLUUID = videoPathURL.UUID;
-			completionBlockUUID = completionBlockWrap.UUID;
 			completionBlockWrap.Retain();
 
 			
-			UP_ALAssetsLibrary_writeVideoAtPathToSavedPhotosAlbum_completionBlock_(UUID, videoPathURLUUID, completionBlockUUID);
-			completionBlockUUID = completionBlockWrap.UUID;
+			UP_ALAssetsLibrary_writeVideoAtPathToSavedPhotosAlbum_completionBlock_(UUID, videoPathURL.UUID, completionBlockWrap.UUID);
 			completionBlockWrap.Release();
 		}
 
