@@ -123,9 +123,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern void UP_NSCoder_encodeCGAffineTransform_forKey_(string objUuid, string transform, string key);
 		
 		public virtual void EncodeCGAffineTransform(Matrix4x4 transform, string key) {
-			string transformUUID;
-			transformUUID = (transform).ToPlistUUID();
-			UP_NSCoder_encodeCGAffineTransform_forKey_(UUID, transformUUID, key);
+			UP_NSCoder_encodeCGAffineTransform_forKey_(UUID, transform.ToPlistUUID(), key);
 		}
 
 		
@@ -133,9 +131,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern void UP_NSCoder_encodeCGPoint_forKey_(string objUuid, string point, string key);
 		
 		public virtual void EncodeCGPoint(Vector2 point, string key) {
-			string pointUUID;
-			pointUUID = (point).ToPlistUUID();
-			UP_NSCoder_encodeCGPoint_forKey_(UUID, pointUUID, key);
+			UP_NSCoder_encodeCGPoint_forKey_(UUID, point.ToPlistUUID(), key);
 		}
 
 		
@@ -143,9 +139,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern void UP_NSCoder_encodeCGRect_forKey_(string objUuid, string rect, string key);
 		
 		public virtual void EncodeCGRect(Rect rect, string key) {
-			string rectUUID;
-			rectUUID = (rect).ToPlistUUID();
-			UP_NSCoder_encodeCGRect_forKey_(UUID, rectUUID, key);
+			UP_NSCoder_encodeCGRect_forKey_(UUID, rect.ToPlistUUID(), key);
 		}
 
 		
@@ -153,9 +147,7 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern void UP_NSCoder_encodeCGSize_forKey_(string objUuid, string size, string key);
 		
 		public virtual void EncodeCGSize(Size size, string key) {
-			string sizeUUID;
-			sizeUUID = (size).ToPlistUUID();
-			UP_NSCoder_encodeCGSize_forKey_(UUID, sizeUUID, key);
+			UP_NSCoder_encodeCGSize_forKey_(UUID, size.ToPlistUUID(), key);
 		}
 
 		
