@@ -16,8 +16,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_defaultManager();
 		public static NSFileManager defaultManager {
 			get {
-				String _ptr = UP_NSFileManager_defaultManager();
-				return (_ptr == null)?null:(NSFileManager)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_defaultManager();
+				return (resultUuid == null)?null:(NSFileManager)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -26,9 +26,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSDictionary AttributesOfFileSystemForPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_attributesOfFileSystemForPath_error_(_uuid, path, ref error_uuid);
+				String resultUuid = UP_NSFileManager_attributesOfFileSystemForPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return (_ptr == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				return (resultUuid == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -37,9 +37,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSDictionary AttributesOfItemAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_attributesOfItemAtPath_error_(_uuid, path, ref error_uuid);
+				String resultUuid = UP_NSFileManager_attributesOfItemAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return (_ptr == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				return (resultUuid == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -63,8 +63,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_componentsToDisplayForPath_(String objUuid, String path);
 		public virtual NSArray ComponentsToDisplayForPath(String path) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_componentsToDisplayForPath_(_uuid, path);
-				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_componentsToDisplayForPath_(_uuid, path);
+				return (resultUuid == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -72,8 +72,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_contentsAtPath_(String objUuid, String path);
 		public virtual NSData ContentsAtPath(String path) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_contentsAtPath_(_uuid, path);
-				return (_ptr == null)?null:(NSData)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_contentsAtPath_(_uuid, path);
+				return (resultUuid == null)?null:(NSData)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -90,9 +90,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSArray ContentsOfDirectoryAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_contentsOfDirectoryAtPath_error_(_uuid, path, ref error_uuid);
+				String resultUuid = UP_NSFileManager_contentsOfDirectoryAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				return (resultUuid == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -102,9 +102,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSArray ContentsOfDirectoryAtURL(NSURL url, NSArray keys, NSDirectoryEnumerationOptions mask, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_contentsOfDirectoryAtURL_includingPropertiesForKeys_options_error_(_uuid, url._uuid, (keys != null) ? keys._uuid : null, (uint)mask, ref error_uuid);
+				String resultUuid = UP_NSFileManager_contentsOfDirectoryAtURL_includingPropertiesForKeys_options_error_(_uuid, url._uuid, (keys != null) ? keys._uuid : null, (uint)mask, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				return (resultUuid == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -113,9 +113,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool CopyItemAtPath(String srcPath, String dstPath, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_copyItemAtPath_toPath_error_(_uuid, srcPath, dstPath, ref error_uuid);
+				bool result = UP_NSFileManager_copyItemAtPath_toPath_error_(_uuid, srcPath, dstPath, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -124,9 +124,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool CopyItemAt(NSURL srcURL, NSURL dstURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_copyItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, ref error_uuid);
+				bool result = UP_NSFileManager_copyItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -144,9 +144,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool CreateDirectoryAtPath(String path, bool createIntermediates, NSDictionary attributes, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createDirectoryAtPath_withIntermediateDirectories_attributes_error_(_uuid, path, createIntermediates, (attributes != null) ? attributes._uuid : null, ref error_uuid);
+				bool result = UP_NSFileManager_createDirectoryAtPath_withIntermediateDirectories_attributes_error_(_uuid, path, createIntermediates, (attributes != null) ? attributes._uuid : null, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -156,9 +156,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool CreateDirectoryAt(NSURL url, bool createIntermediates, NSDictionary attributes, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createDirectoryAtURL_withIntermediateDirectories_attributes_error_(_uuid, url._uuid, createIntermediates, (attributes != null) ? attributes._uuid : null, ref error_uuid);
+				bool result = UP_NSFileManager_createDirectoryAtURL_withIntermediateDirectories_attributes_error_(_uuid, url._uuid, createIntermediates, (attributes != null) ? attributes._uuid : null, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -183,9 +183,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool CreateSymbolicLinkAtPath(String path, String destPath, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createSymbolicLinkAtPath_withDestinationPath_error_(_uuid, path, destPath, ref error_uuid);
+				bool result = UP_NSFileManager_createSymbolicLinkAtPath_withDestinationPath_error_(_uuid, path, destPath, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -194,9 +194,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool CreateSymbolicLinkAt(NSURL url, NSURL destURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_createSymbolicLinkAtURL_withDestinationURL_error_(_uuid, url._uuid, destURL._uuid, ref error_uuid);
+				bool result = UP_NSFileManager_createSymbolicLinkAtURL_withDestinationURL_error_(_uuid, url._uuid, destURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -215,8 +215,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSFileManagerDelegate Delegate {
 			get {
 				using (new _IosObject.AutoPool()) {
-					String _ptr = UP_NSFileManager_delegate(_uuid);
-					return (_ptr == null)?null:(NSFileManagerDelegate)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+					String resultUuid = UP_NSFileManager_delegate(_uuid);
+					return (resultUuid == null)?null:(NSFileManagerDelegate)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 				}
 			}
 		}
@@ -226,9 +226,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual String DestinationOfSymbolicLinkAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_destinationOfSymbolicLinkAtPath_error_(_uuid, path, ref error_uuid);
+				String destination = UP_NSFileManager_destinationOfSymbolicLinkAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return destination;
 			}
 		}
 
@@ -236,8 +236,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_directoryContentsAtPath_(String objUuid, String path);
 		public virtual NSArray DirectoryContentsAtPath(String path) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_directoryContentsAtPath_(_uuid, path);
-				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_directoryContentsAtPath_(_uuid, path);
+				return (resultUuid == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -253,8 +253,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_enumeratorAtPath_(String objUuid, String path);
 		public virtual NSDirectoryEnumerator EnumeratorAtPath(String path) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_enumeratorAtPath_(_uuid, path);
-				return (_ptr == null)?null:(NSDirectoryEnumerator)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_enumeratorAtPath_(_uuid, path);
+				return (resultUuid == null)?null:(NSDirectoryEnumerator)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -264,8 +264,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSDirectoryEnumerator EnumeratorAt(NSURL url, NSArray keys, NSDirectoryEnumerationOptions mask, NSFileManager_enumeratorAt_errorHandler__handler handler) {
 			using (new _IosObject.AutoPool()) {
 				String handler_uuid = (handler != null) ? _IosS_AppController._SetBlockDelegate(new NSFileManager_enumeratorAt_errorHandler__wrapper(handler).BlockMethod) : null;
-				String _ptr = UP_NSFileManager_enumeratorAtURL_includingPropertiesForKeys_options_errorHandler_(_uuid, url._uuid, (keys != null) ? keys._uuid : null, (uint)mask, handler_uuid);
-				return (_ptr == null)?null:(NSDirectoryEnumerator)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_enumeratorAtURL_includingPropertiesForKeys_options_errorHandler_(_uuid, url._uuid, (keys != null) ? keys._uuid : null, (uint)mask, handler_uuid);
+				return (resultUuid == null)?null:(NSDirectoryEnumerator)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -274,9 +274,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool EvictUbiquitousItemAt(NSURL url, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_evictUbiquitousItemAtURL_error_(_uuid, url._uuid, ref error_uuid);
+				bool result = UP_NSFileManager_evictUbiquitousItemAtURL_error_(_uuid, url._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -284,8 +284,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_fileAttributesAtPath_traverseLink_(String objUuid, String path, bool yorn);
 		public virtual NSDictionary FileAttributesAtPath(String path, bool yorn) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_fileAttributesAtPath_traverseLink_(_uuid, path, yorn);
-				return (_ptr == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_fileAttributesAtPath_traverseLink_(_uuid, path, yorn);
+				return (resultUuid == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -301,8 +301,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_fileSystemAttributesAtPath_(String objUuid, String path);
 		public virtual NSDictionary FileSystemAttributesAtPath(String path) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_fileSystemAttributesAtPath_(_uuid, path);
-				return (_ptr == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_fileSystemAttributesAtPath_(_uuid, path);
+				return (resultUuid == null)?null:(NSDictionary)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -351,9 +351,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool LinkItemAtPath(String srcPath, String dstPath, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_linkItemAtPath_toPath_error_(_uuid, srcPath, dstPath, ref error_uuid);
+				bool result = UP_NSFileManager_linkItemAtPath_toPath_error_(_uuid, srcPath, dstPath, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -362,9 +362,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool LinkItemAt(NSURL srcURL, NSURL dstURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_linkItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, ref error_uuid);
+				bool result = UP_NSFileManager_linkItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -372,8 +372,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_mountedVolumeURLsIncludingResourceValuesForKeys_options_(String objUuid, String propertyKeys, uint options);
 		public virtual NSArray MountedVolumeURLsIncludingResourceValuesForKeys(NSArray propertyKeys, NSVolumeEnumerationOptions options) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_mountedVolumeURLsIncludingResourceValuesForKeys_options_(_uuid, (propertyKeys != null) ? propertyKeys._uuid : null, (uint)options);
-				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_mountedVolumeURLsIncludingResourceValuesForKeys_options_(_uuid, (propertyKeys != null) ? propertyKeys._uuid : null, (uint)options);
+				return (resultUuid == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -382,9 +382,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool MoveItemAtPath(String srcPath, String dstPath, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_moveItemAtPath_toPath_error_(_uuid, srcPath, dstPath, ref error_uuid);
+				bool result = UP_NSFileManager_moveItemAtPath_toPath_error_(_uuid, srcPath, dstPath, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -393,9 +393,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool MoveItemAt(NSURL srcURL, NSURL dstURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_moveItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, ref error_uuid);
+				bool result = UP_NSFileManager_moveItemAtURL_toURL_error_(_uuid, srcURL._uuid, dstURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -403,8 +403,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_pathContentOfSymbolicLinkAtPath_(String objUuid, String path);
 		public virtual NSString PathContentOfSymbolicLinkAtPath(String path) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_pathContentOfSymbolicLinkAtPath_(_uuid, path);
-				return (_ptr == null)?null:(NSString)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_pathContentOfSymbolicLinkAtPath_(_uuid, path);
+				return (resultUuid == null)?null:(NSString)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -413,9 +413,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool RemoveItemAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_removeItemAtPath_error_(_uuid, path, ref error_uuid);
+				bool result = UP_NSFileManager_removeItemAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -424,9 +424,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool RemoveItemAt(NSURL URL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_removeItemAtURL_error_(_uuid, URL._uuid, ref error_uuid);
+				bool result = UP_NSFileManager_removeItemAtURL_error_(_uuid, URL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -437,11 +437,11 @@ namespace TELREVIK.iOS.Native.Foundation {
 			using (new _IosObject.AutoPool()) {
 				String resultingURL_uuid = null;
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_replaceItemAtURL_withItemAtURL_backupItemName_options_resultingItemURL_error_(
+				bool result = UP_NSFileManager_replaceItemAtURL_withItemAtURL_backupItemName_options_resultingItemURL_error_(
 						_uuid, originalItemURL._uuid, newItemURL._uuid, backupItemName, (uint)options, ref resultingURL_uuid, ref error_uuid);
 				resultingURL = (NSURL)_IosObjectTable.GetInstance()._LookupObject(resultingURL_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -450,9 +450,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool SetAttributes(NSDictionary attributes, String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_setAttributes_ofItemAtPath_error_(_uuid, attributes._uuid, path, ref error_uuid);
+				bool result = UP_NSFileManager_setAttributes_ofItemAtPath_error_(_uuid, attributes._uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -486,9 +486,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool setUbiquitous(bool flag, NSURL url, NSURL destinationURL, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_setUbiquitous_itemAtURL_destinationURL_error_(_uuid, flag, url._uuid, destinationURL._uuid, ref error_uuid);
+				bool result = UP_NSFileManager_setUbiquitous_itemAtURL_destinationURL_error_(_uuid, flag, url._uuid, destinationURL._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -497,9 +497,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual bool startDownloadingUbiquitousItemAt(NSURL url, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				bool _ptr = UP_NSFileManager_startDownloadingUbiquitousItemAtURL_error_(_uuid, url._uuid, ref error_uuid);
+				bool result = UP_NSFileManager_startDownloadingUbiquitousItemAtURL_error_(_uuid, url._uuid, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return _ptr;
+				return result;
 			}
 		}
 
@@ -507,8 +507,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_subpathsAtPath_(String objUuid, String path);
 		public virtual NSArray SubpathsAtPath(String path) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_subpathsAtPath_(_uuid, path);
-				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_subpathsAtPath_(_uuid, path);
+				return (resultUuid == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -517,9 +517,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSArray SubpathsOfDirectoryAtPath(String path, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_subpathsOfDirectoryAtPath_error_(_uuid, path, ref error_uuid);
+				String resultUuid = UP_NSFileManager_subpathsOfDirectoryAtPath_error_(_uuid, path, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				return (resultUuid == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -528,8 +528,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSObject ubiquityIdentityToken {
 			get {
 				using (new _IosObject.AutoPool()) {
-					String _ptr = UP_NSFileManager_ubiquityIdentityToken(_uuid);
-					return (_ptr == null)?null:(NSObject)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+					String resultUuid = UP_NSFileManager_ubiquityIdentityToken(_uuid);
+					return (resultUuid == null)?null:(NSObject)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 				}
 			}
 		}
@@ -540,9 +540,9 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSURL URLForDirectory(NSSearchPathDirectory directory, NSSearchPathDomainMask domain, NSURL url, bool shouldCreate, out NSError error) {
 			using (new _IosObject.AutoPool()) {
 				String error_uuid = null;
-				String _ptr = UP_NSFileManager_URLForDirectory_inDomain_appropriateForURL_create_error_(_uuid, (uint)directory, (uint)domain, (url != null) ? url._uuid : null, shouldCreate, ref error_uuid);
+				String resultUuid = UP_NSFileManager_URLForDirectory_inDomain_appropriateForURL_create_error_(_uuid, (uint)directory, (uint)domain, (url != null) ? url._uuid : null, shouldCreate, ref error_uuid);
 				error = (NSError)_IosObjectTable.GetInstance()._LookupObject(error_uuid);
-				return (_ptr == null)?null:(NSURL)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				return (resultUuid == null)?null:(NSURL)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -550,8 +550,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_URLForUbiquityContainerIdentifier_(String objUuid, String containerIdentifier);
 		public virtual NSURL URLForUbiquityContainerIdentifier(String containerIdentifier) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_URLForUbiquityContainerIdentifier_(_uuid, containerIdentifier);
-				return (_ptr == null)?null:(NSURL)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_URLForUbiquityContainerIdentifier_(_uuid, containerIdentifier);
+				return (resultUuid == null)?null:(NSURL)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -559,8 +559,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		protected static extern string UP_NSFileManager_URLsForDirectory_inDomains_(String objUuid, uint directory, uint domainMask);
 		public virtual NSArray URLsForDirectory(NSSearchPathDirectory directory, NSSearchPathDomainMask domainMask) {
 			using (new _IosObject.AutoPool()) {
-				String _ptr = UP_NSFileManager_URLsForDirectory_inDomains_(_uuid, (uint)directory, (uint)domainMask);
-				return (_ptr == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSFileManager_URLsForDirectory_inDomains_(_uuid, (uint)directory, (uint)domainMask);
+				return (resultUuid == null)?null:(NSArray)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 

@@ -15,8 +15,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public static NSData ArchivedDataWithRootObject(Object rootObject) {
 			using (new _IosObject.AutoPool()) {
 				var rootObject_impl = rootObject as _IosObject;
-				String _ptr = UP_NSKeyedArchiver_archivedDataWithRootObject_((rootObject_impl != null) ? rootObject_impl._uuid : null);
-				return (_ptr == null)?null:(NSData)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+				String resultUuid = UP_NSKeyedArchiver_archivedDataWithRootObject_((rootObject_impl != null) ? rootObject_impl._uuid : null);
+				return (resultUuid == null)?null:(NSData)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 			}
 		}
 
@@ -34,8 +34,8 @@ namespace TELREVIK.iOS.Native.Foundation {
 		public virtual NSKeyedArchiverDelegate Delegate {
 			get {
 				using (new _IosObject.AutoPool()) {
-					String _ptr = UP_NSKeyedArchiver_delegate(_uuid);
-					return (_ptr == null)?null:(NSKeyedArchiverDelegate)_IosObjectTable.GetInstance()._LookupObject(_ptr);
+					String resultUuid = UP_NSKeyedArchiver_delegate(_uuid);
+					return (resultUuid == null)?null:(NSKeyedArchiverDelegate)_IosObjectTable.GetInstance()._LookupObject(resultUuid);
 				}
 			}
 		}
